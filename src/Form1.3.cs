@@ -339,6 +339,13 @@ namespace Fennetro
 		}
 		
 		
+		void cbEditEinheit_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (cbEditEinheit.SelectedItem != null) {
+				dfEinheit.BackColor = (dfEinheit.Text != cbEditEinheit.SelectedItem.ToString()) ? Color.Red : SystemColors.Window;
+			}
+		}
+		
 		void setKDEinheit() {
 			string cbEinheit = (string) cbEditEinheit.SelectedItem;
 			try {

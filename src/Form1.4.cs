@@ -387,7 +387,7 @@ namespace Fennetro
         /// three decimals, 0, 1 and 8 get two, all others are whole numbers. Example with
         /// umrechnung 1 and unit 0: 0.456 becomes "0.46" under normal rounding.
         /// </summary>
-        public static string datenumrechnen(double wert)
+        public string datenumrechnen(double wert)
         {
                 string dummy;
                 if (iEinheit == 5 || iEinheit == 6 || iEinheit == 7)

@@ -12,54 +12,17 @@ namespace Fennetro
 		
 		#region Konstantendefinition
 		
-		const int GTypUK = 24;
-		const int GTypESP = 40;
 		
-		const int KDSpracheFinnish = 11;
-		const int KDSpracheSwedish = 12;
-		const int KDSpracheLatvia = 13;
-		const int KDSpracheBulgarian = 14;
-		const int KDSpracheGreek = 15;
-		const int KDSpracheBosnian = 17;
-		const int KDSpracheCzech = 18;
-		const int KDSpracheSlovak = 19;
-		const int KDSpracheSlovenian = 20;
-		const int KDSpracheSerbisch = 21;
-		const int KDSpracheVietnam = 22;
-		const int KDSpracheGriechisch = 23;
 
 
 		
 		#endregion
 		#region Komponentendeklaration
 		
-		private System.IO.Ports.SerialPort serialPortAlco;
-		private System.Windows.Forms.TextBox dfGeraetenummer;
-		private System.Windows.Forms.TabPage tabDebugmodus;
-		private System.Windows.Forms.TextBox dfPage;
-		private System.Windows.Forms.RadioButton rbEEPROMlow;
-		private System.Windows.Forms.RadioButton rbControllerMemory;
-		private System.Windows.Forms.TextBox mlFindResult;
-		private System.Windows.Forms.TextBox dfSucheVon;
-		private System.Windows.Forms.TextBox dfSuchePattern2;
-		private System.Windows.Forms.TextBox dfSuchePattern1;
-		private System.Windows.Forms.TextBox dfSucheBis;
-		private System.Windows.Forms.TextBox dfPosWrite;
-		private System.Windows.Forms.TextBox dfRepeatWrite;
-		private System.Windows.Forms.TextBox dfDataWrite;
-		private System.Windows.Forms.RadioButton rbEEPROMhighSpManipul;
-		private System.Windows.Forms.RadioButton rbEEPROMlowSpManipul;
-		private System.Windows.Forms.TextBox dfPageWrite;
-		private System.Windows.Forms.TextBox dfOutput;
-		private System.Windows.Forms.RadioButton rbControllerMemorySpManipulation;
-		private System.Windows.Forms.TextBox dfOutputHex;
-		private System.Windows.Forms.TextBox mlResult;
 		
 		#endregion
 		#region Variablendeklaration
 		
-		public bool bPing;
-		int nSoftwareversion = 0;
 		
 		
 		#endregion

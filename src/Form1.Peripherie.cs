@@ -931,6 +931,8 @@ namespace Fennetro
             }
         }
 
+        public delegate void refreshStatusDelegate(int progressBarDaten_Maximum, int progressBarDaten_Value);
+
         /// <summary>
         /// This can be called from a non-UI thread; the call is then marshalled to the UI thread
         /// asynchronously with BeginInvoke.

@@ -84,6 +84,9 @@ namespace Fennetro
         public Hashtable Sprachbezeichner = new Hashtable();
         private ArrayList Einheiten = new ArrayList();
         private double[] Umrechnung = new double[10];
+        private string sEinheit = "";
+        private int iEinheit = 0;
+        private double umrechnung = 1;
         private int geraetetyp;
         private int count20Daten = 0;
         public bool bKommunikationOK = true;
@@ -675,6 +678,11 @@ namespace Fennetro
         private void iniTest()
         {
      
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            setStatus("statusAngeschlossenesGeraet", "statusKeinGeraet", "");
         }
 
         /// <summary>
