@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Fennetro.Tests
+{
+    /// <summary>
+    /// Runs the program's forms on one UI thread for all tests, as Main does, and answers the
+    /// message boxes and dialogs they open. A click goes through BeginInvoke, because a job may
+    /// open a modal dialog that only the test can close.
+    /// </summary>
+    static class Oberflaeche
+    {
+        private static Control anker;
+
+        static Oberflaeche()
+        {
+            ManualResetEvent bereit = new ManualResetEvent(false);
+            Thread t = new Thread(() =>
+            {
+                anker = new Control();
+                anker.CreateControl();
+                IntPtr h = anker.Handle;
+                bereit.Set();
+                Application.Run();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
+            bereit.WaitOne();
+        }
+
+        public static T Ui<T>(Func<T> f)
+        {
+            return (T)anker.Invoke(f);
+        }
+
+        public static void Ui(Action a)
+        {
+            anker.Invoke(a);
+        }
+
+        public static void Spaeter(Action a)
+        {
+            anker.BeginInvoke(a);
+        }
+
+        /// <summary>
+        /// Creates Form1 as Main does, with an empty registry key when leer is set, and shows it.
+        /// </summary>
+        public static Form1 Starten(bool parameter, string port)
+        {
+            Form1 form = Ui(() => new Form1(parameter, port));
+            Spaeter(() => form.Show());
+            return form;
+        }
+
+        public static void RegistrierungLeeren()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree("Software\\AlcoService", false);
+        }
+
+        public static object Registrierung(string name)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\AlcoService"))
+            {
+                return rk == null ? null : rk.GetValue(name);
+            }
+        }
+
+        public static void Setzen(string name, object wert)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\AlcoService"))
+            {
+                rk.SetValue(name, wert);
+            }
+        }
+
+        public static Form Warten(Func<Form, bool> passt, string was)
+        {
+            DateTime ende = DateTime.Now.AddSeconds(30);
+            while (DateTime.Now < ende)
+            {
+                Form f = Ui(() => Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && passt(x)));
+                if (f != null) return f;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("no " + was);
+        }
+
+        public static void Bis(Func<bool> bedingung, string was)
+        {
+            DateTime ende = DateTime.Now.AddSeconds(60);
+            while (!Ui(bedingung))
+            {
+                if (DateTime.Now > ende) throw new TimeoutException(was);
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>Waits for the next message box, presses knopf and returns its text.</summary>
+        public static string Antworten(string knopf)
+        {
+            Form box = Warten(f => f.GetType().Name == "MessageBoxForm", "message box");
+            string text = Ui(() => (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            Button b = Ui(() => box.Controls.OfType<Button>().First(x => x.Text == knopf));
+            Spaeter(() => b.PerformClick());
+            Bis(() => !box.Visible, "message box closed");
+            return text;
+        }
+
+        public static T Feld<T>(object o, string name)
+        {
+            FieldInfo fi = o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            return Ui(() => (T)fi.GetValue(o));
+        }
+
+        public static void Klicken(object o, string name)
+        {
+            object c = Feld<object>(o, name);
+            Spaeter(() =>
+            {
+                if (c is ToolStripMenuItem) ((ToolStripMenuItem)c).PerformClick();
+                else ((Button)c).PerformClick();
+            });
+        }
+
+        public static string Text(object o, string name)
+        {
+            object c = Feld<object>(o, name);
+            return Ui(() => c is ToolStripItem ? ((ToolStripItem)c).Text : ((Control)c).Text);
+        }
+
+        public static void Schliessen(Form form)
+        {
+            Ui(() => form.Close());
+        }
+    }
+}
