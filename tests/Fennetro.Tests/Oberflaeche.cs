@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -19,12 +20,18 @@ namespace Fennetro.Tests
 
         static Oberflaeche()
         {
+            // The program reads language.lng from the folder of the started exe, which here is
+            // the test host's; the file is put there as an installation would put it.
+            string programmordner = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language.lng"), Path.Combine(programmordner, "language.lng"), true);
+            // The UI thread must not touch this class while its static constructor runs.
             ManualResetEvent bereit = new ManualResetEvent(false);
+            Control c = null;
             Thread t = new Thread(() =>
             {
-                anker = new Control();
-                anker.CreateControl();
-                IntPtr h = anker.Handle;
+                c = new Control();
+                c.CreateControl();
+                IntPtr h = c.Handle;
                 bereit.Set();
                 Application.Run();
             });
@@ -32,6 +39,7 @@ namespace Fennetro.Tests
             t.IsBackground = true;
             t.Start();
             bereit.WaitOne();
+            anker = c;
         }
 
         public static T Ui<T>(Func<T> f)
