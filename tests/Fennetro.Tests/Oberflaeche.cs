@@ -20,10 +20,14 @@ namespace Fennetro.Tests
 
         static Oberflaeche()
         {
-            // The program reads language.lng from the folder of the started exe, which here is
-            // the test host's; the file is put there as an installation would put it.
+            // The program looks for language.lng and the report viewer in the folder of the
+            // started exe, which here is the test host's; they are put there as an installation
+            // would put them.
             string programmordner = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language.lng"), Path.Combine(programmordner, "language.lng"), true);
+            foreach (string datei in new[] { "language.lng", "Fennetro_Report_Viewer.exe" })
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, datei), Path.Combine(programmordner, datei), true);
+            }
             // The UI thread must not touch this class while its static constructor runs.
             ManualResetEvent bereit = new ManualResetEvent(false);
             Control c = null;
@@ -33,7 +37,8 @@ namespace Fennetro.Tests
                 c.CreateControl();
                 IntPtr h = c.Handle;
                 bereit.Set();
-                Application.Run();
+                // Exit ends the loop; the next test gets a new one.
+                while (true) Application.Run();
             });
             t.SetApartmentState(ApartmentState.STA);
             t.IsBackground = true;
