@@ -107,13 +107,17 @@ namespace Fennetro.Tests
         }
 
         [Fact]
-        public void AboutZeigtVersionUndBeendenSchliesst()
+        public void AboutZeigtVersionUndBeendenSchaltetGeraetInMessmodus()
         {
-            Form1 form = StartenOhneGeraet();
-            Oberflaeche.Klicken(form, "menitemAbout");
-            Assert.Contains("Version 1.0", Oberflaeche.Antworten("OK"));
-            Oberflaeche.Klicken(form, "menitemBeenden");
-            Oberflaeche.Bis(() => form.IsDisposed, "program ended");
+            using (Geraet g = new Geraet(""))
+            {
+                Form1 form = DruckenTests.Verbinden();
+                Oberflaeche.Klicken(form, "menitemAbout");
+                Assert.Contains("Version 1.0", Oberflaeche.Antworten("OK"));
+                Oberflaeche.Klicken(form, "menitemBeenden");
+                Oberflaeche.Bis(() => form.IsDisposed, "program ended");
+                Assert.True(g.Protokolliert("90: leaving PC mode"));
+            }
         }
     }
 }
