@@ -2,7 +2,7 @@
 """Stand-in for the breathalyser, for testing the Data Manager without a device.
 
 This is NOT the device's firmware. It is a plain test double that answers the serial
-exchanges the PC program uses, as described in /work/shared/device-protocol.md (worked out
+exchanges the PC program uses, as described in shared/device-protocol.md (worked out
 from the program's code). Standard library only.
 
 Start:  python3 stubs/geraet.py DEVICEFILE [PORTNAME]        (PORTNAME defaults to COM1)

@@ -123,6 +123,10 @@ namespace Fennetro.Tests
             Button b = Ui(() => box.Controls.OfType<Button>().First(x => x.Text == knopf));
             Spaeter(() => b.PerformClick());
             Bis(() => !box.Visible, "message box closed");
+            // The box is hidden before its modal loop ends; after a pause the next call waits
+            // for the job that follows the answer.
+            Thread.Sleep(200);
+            Ui(() => { });
             return text;
         }
 
