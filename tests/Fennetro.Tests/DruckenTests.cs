@@ -70,7 +70,7 @@ namespace Fennetro.Tests
                     Form dlg = O.Warten(f => f is dlgDatenanzeige, "dlgDatenanzeige");
                     O.Ui(() => O.Feld<RadioButton>(dlg, "rbAbRunden").Checked = true);
                     O.Klicken(dlg, "pbOK");
-                    O.Bis(() => !dlg.Visible, "dlgDatenanzeige closed");
+                    O.Geschlossen(dlg);
                     O.Klicken(form, "pbAnzeigeLoeschen");
                     Assert.Equal(new[] { "0.57", "0.16" }, AlleDatenLesen(form));
                 }

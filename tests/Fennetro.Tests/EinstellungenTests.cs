@@ -34,7 +34,7 @@ namespace Fennetro.Tests
                 Assert.Equal("   7", Oberflaeche.Ui(() => ((dlgComPort)dlg).cbComPort.Text));
                 Oberflaeche.Ui(() => ((dlgComPort)dlg).cbComPort.Text = "x");
                 Oberflaeche.Klicken(dlg, "pbOK");
-                Oberflaeche.Bis(() => !dlg.Visible, "dlgComPort closed");
+                Oberflaeche.Geschlossen(dlg);
                 Assert.Equal(7, Oberflaeche.Registrierung("CURRPORT"));
             }
             finally
@@ -58,7 +58,7 @@ namespace Fennetro.Tests
                     Oberflaeche.Feld<NumericUpDown>(dlg, "nudGrenz3").Value = 1.1m;
                 });
                 Oberflaeche.Klicken(dlg, "pbOK");
-                Oberflaeche.Bis(() => !dlg.Visible, "dlgGrenzwerte closed");
+                Oberflaeche.Geschlossen(dlg);
                 Assert.Equal(new object[] { 20, 50, 110 }, new[] { Oberflaeche.Registrierung("GW1"), Oberflaeche.Registrierung("GW2"), Oberflaeche.Registrierung("GW3") });
 
                 // Cancel keeps the stored limits.
@@ -67,7 +67,7 @@ namespace Fennetro.Tests
                 Assert.Equal(0.5m, Oberflaeche.Ui(() => Oberflaeche.Feld<NumericUpDown>(dlg, "nudGrenz2").Value));
                 Oberflaeche.Ui(() => Oberflaeche.Feld<NumericUpDown>(dlg, "nudGrenz2").Value = 0.3m);
                 Oberflaeche.Klicken(dlg, "pbAbbrechen");
-                Oberflaeche.Bis(() => !dlg.Visible, "dlgGrenzwerte closed");
+                Oberflaeche.Geschlossen(dlg);
                 Assert.Equal(50, Oberflaeche.Registrierung("GW2"));
             }
             finally
@@ -93,7 +93,7 @@ namespace Fennetro.Tests
                     Oberflaeche.Feld<RadioButton>(dlg, "rbAufRunden").Checked = true;
                 });
                 Oberflaeche.Klicken(dlg, "pbOK");
-                Oberflaeche.Bis(() => !dlg.Visible, "dlgDatenanzeige closed");
+                Oberflaeche.Geschlossen(dlg);
                 Assert.Equal("Kennzeichen", Oberflaeche.Registrierung("COLHD1"));
                 Assert.Equal("Column 2", Oberflaeche.Registrierung("COLHD2"));
                 Assert.Equal("Revier 3", Oberflaeche.Registrierung("POLICE FORCE"));

@@ -82,13 +82,13 @@ namespace Fennetro.Tests
             FileDialog dlg = O.Feld<FileDialog>(form, "saveFileDialogDaten");
             O.Klicken(form, "pbDatenSpeichern");
             Form f = O.Warten(x => x.GetType().Name == "DialogForm", "file dialog");
-            if (datei == null) { O.Schliessen(f); O.Bis(() => !f.Visible, "file dialog closed"); return; }
+            if (datei == null) { O.Schliessen(f); O.Geschlossen(f); return; }
             Func<string, object> feld = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
             ComboBox name = O.Ui(() => (ComboBox)feld("fileNameComboBox"));
             Button speichern = O.Ui(() => (Button)feld("openSaveButton"));
             O.Ui(() => name.Text = datei);
             O.Spaeter(() => speichern.PerformClick());
-            O.Bis(() => !f.Visible, "file dialog closed");
+            O.Geschlossen(f);
         }
 
         /// <summary>Reads all data with the button and its question.</summary>

@@ -122,12 +122,19 @@ namespace Fennetro.Tests
             string text = Ui(() => (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
             Button b = Ui(() => box.Controls.OfType<Button>().First(x => x.Text == knopf));
             Spaeter(() => b.PerformClick());
-            Bis(() => !box.Visible, "message box closed");
-            // The box is hidden before its modal loop ends; after a pause the next call waits
-            // for the job that follows the answer.
+            Geschlossen(box);
+            return text;
+        }
+
+        /// <summary>
+        /// Waits until a modal form is closed. It is hidden before its modal loop ends; after a
+        /// pause the next call waits for the job that follows.
+        /// </summary>
+        public static void Geschlossen(Form f)
+        {
+            Bis(() => !f.Visible, f.Name + " closed");
             Thread.Sleep(200);
             Ui(() => { });
-            return text;
         }
 
         public static T Feld<T>(object o, string name)
