@@ -10,18 +10,6 @@ namespace Fennetro.Tests
     /// <summary>Printing through the report viewer stand-in, and the start from a start center.</summary>
     public class DruckenTests
     {
-        internal static Form1 Verbinden(params object[] werte)
-        {
-            O.RegistrierungLeeren();
-            O.Setzen("CURRPORT", Geraet.Port);
-            for (int i = 0; i < werte.Length; i += 2) O.Setzen((string)werte[i], werte[i + 1]);
-            Form1 form = O.Starten(false, null);
-            O.Antworten("OK");
-            O.Antworten("OK");
-            O.Bis(() => O.Text(form, "dfGeraetenummer") != "" && O.Feld<Timer>(form, "timerPing").Enabled, "connected");
-            return form;
-        }
-
         private static string[] AlleDatenLesen(Form1 form)
         {
             DataGridView grid = O.Feld<DataGridView>(form, "gridDaten");
@@ -48,7 +36,7 @@ namespace Fennetro.Tests
         {
             using (new Geraet("unit = 1\nrecord = 35 0 14 3 24 9 5\nrecord = 120 0 15 3 24 10 0\n"))
             {
-                Form1 form = Verbinden("COLHD1", "Kennzeichen", "ROUNDING", "3");
+                Form1 form = GeraetTests.Verbinden("COLHD1", "Kennzeichen", "ROUNDING", "3");
                 try
                 {
                     // mg/L with the factor 2.1: 1.20 and 0.35 per mille are 0.571.. and 0.166.., rounded up.

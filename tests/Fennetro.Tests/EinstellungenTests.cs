@@ -111,7 +111,7 @@ namespace Fennetro.Tests
         {
             using (Geraet g = new Geraet(""))
             {
-                Form1 form = DruckenTests.Verbinden();
+                Form1 form = GeraetTests.Verbinden();
                 Oberflaeche.Klicken(form, "menitemAbout");
                 Assert.Contains("Version 1.0", Oberflaeche.Antworten("OK"));
                 Oberflaeche.Klicken(form, "menitemBeenden");

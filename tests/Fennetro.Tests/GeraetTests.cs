@@ -23,7 +23,7 @@ namespace Fennetro.Tests
         }
 
         /// <summary>Starts Form1, connects through the start question and waits for the ping.</summary>
-        static Form1 Verbinden(params object[] werte)
+        internal static Form1 Verbinden(params object[] werte)
         {
             Form1 form = Starten(werte);
             Assert.Equal("Do you want to connect to the device?", O.Antworten("OK"));
