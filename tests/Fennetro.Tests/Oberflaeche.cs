@@ -63,7 +63,7 @@ namespace Fennetro.Tests
         }
 
         /// <summary>
-        /// Creates Form1 as Main does, with an empty registry key when leer is set, and shows it.
+        /// Creates Form1 as Main does and shows it.
         /// </summary>
         public static Form1 Starten(bool parameter, string port)
         {

@@ -19,7 +19,7 @@ namespace Fennetro.Tests
                 Assert.Equal("Do you want to connect to the device?", Oberflaeche.Antworten("Cancel"));
                 TabControl tabs = Oberflaeche.Feld<TabControl>(form, "tabControl1");
                 Assert.Equal(new[] { "tabEvtetor", "tabGeraetedaten", "tabDatenspeicher" },
-                    Oberflaeche.Ui(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Name).OrderBy(n => n == "tabEvtetor" ? 0 : n == "tabGeraetedaten" ? 1 : 2).ToArray()));
+                    Oberflaeche.Ui(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Name).ToArray()));
                 Assert.Equal(3, Oberflaeche.Ui(() => tabs.TabPages.Count));
                 Assert.False(Oberflaeche.Ui(() => tabs.Enabled));
                 Assert.True(Oberflaeche.Feld<Button>(form, "pbVerbind").Enabled);
