@@ -415,14 +415,13 @@ namespace Fennetro
             double dummy;
             if (ROUNDING == "2")
             {
-                // Scaling by a power of ten before Floor or Ceiling is exposed to binary
-                // representation error, so a value such as 0.29 may scale to just under 29 and
-                // floor to 0.28.
-                dummy = Math.Floor(wert * Math.Pow(10.0, (double)nachkommastellen)) / Math.Pow(10.0, (double)nachkommastellen);
+                // The scaled value is rounded to nine decimals before Floor or Ceiling, so binary
+                // representation error (0.29 scaling to just under 29) does not shift it a step.
+                dummy = Math.Floor(Math.Round(wert * Math.Pow(10.0, (double)nachkommastellen), 9)) / Math.Pow(10.0, (double)nachkommastellen);
             }
             else if (ROUNDING == "3")
             {
-                dummy = Math.Ceiling(wert * Math.Pow(10.0, (double)nachkommastellen)) / Math.Pow(10.0, (double)nachkommastellen);
+                dummy = Math.Ceiling(Math.Round(wert * Math.Pow(10.0, (double)nachkommastellen), 9)) / Math.Pow(10.0, (double)nachkommastellen);
             }
             else
             {
@@ -625,6 +624,9 @@ namespace Fennetro
                 StatistikWerte = new ArrayList();
                 count20Daten = 0;
                 RefreshDatenauslesestauts(1, 0);
+                // erst zur ersten Spalte zurück (das rollt die Tabelle auch unter Mono), dann
+                // die zusätzlichen Spalten entfernen
+                if (gridDaten.Rows.Count > 0) gridDaten.CurrentCell = gridDaten[0, 0];
                 gridDaten.Rows.Clear();
                 for (int i = gridDaten.Columns.Count-1; i > 4; i--)
                 {
@@ -710,13 +712,11 @@ namespace Fennetro
                     stringbuilder.AppendLine();
 
                     stringbuilder.AppendLine(sLabel + sWerkseinstellungen + "Kalibrierkonzentration:" + lbKalKonzentration.Text);
-                    // SelectedText returns the highlighted text in the combo box's edit area, not
-                    // the selected item, so this value can be empty.
-                    stringbuilder.AppendLine(sValue + sWerkseinstellungen + "Kalibrierkonzentration:" + this.cbKalKonzentration.SelectedText);
+                    stringbuilder.AppendLine(sValue + sWerkseinstellungen + "Kalibrierkonzentration:" + this.cbKalKonzentration.Text);
                     stringbuilder.AppendLine();
 
                     stringbuilder.AppendLine(sLabel + sWerkseinstellungen + "Kalibrierintervall:" + lbKalIntervall.Text);
-                    stringbuilder.AppendLine(sValue + sWerkseinstellungen + "Kalibrierintervall:" + this.cbKalIntervall.SelectedText);
+                    stringbuilder.AppendLine(sValue + sWerkseinstellungen + "Kalibrierintervall:" + this.cbKalIntervall.Text);
                     stringbuilder.AppendLine();
                 stringbuilder.AppendLine(Drucken_Daten(sGerätetest + "Derate_faktor", lbDerateFactor, this.dfDerateFactor));
                     stringbuilder.AppendLine(Drucken_Daten(sGerätetest + "letzteKalibrierung", lbLetzteKal, this.dfLetzteKal));

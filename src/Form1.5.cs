@@ -592,6 +592,11 @@ namespace Fennetro
                     // stored below.
                     TestConversionFaktor();
                     ROUNDING = dlg.runden;
+                    // Der nächste Lesevorgang rechnet mit dem neuen Faktor; die Auswahl der
+                    // Kalibrierkonzentration bleibt erhalten.
+                    int nKKAuswahl = cbKalKonzentration.SelectedIndex;
+                    calcUmrechnung();
+                    cbKalKonzentration.SelectedIndex = nKKAuswahl;
                     writeRegistrySZ("COLHD1", COLHD1);
                     writeRegistrySZ("COLHD2", COLHD2);
                     writeRegistrySZ("COLHD3", COLHD3);

@@ -517,7 +517,7 @@ namespace Fennetro
                 pbAlleDaten.Enabled = false;
                 // Further block reads stay possible only while records remain that have not yet
                 // been requested.
-                pbDatenspeicherLesen.Enabled = (AnzMessungen >= count20Daten);
+                pbDatenspeicherLesen.Enabled = (AnzMessungen > count20Daten);
                 pbDatenSpeichern.Enabled = true;
                 pbAnzeigeLoeschen.Enabled = true;
                 pbDrucken.Enabled = true;

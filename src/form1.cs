@@ -401,12 +401,10 @@ namespace Fennetro
             // Verzeichnis anlegen, falls es noch nicht existiert
             if (!Directory.Exists(programdatapath))
             {
-                // The "log" subfolder is created only when the main folder is missing. If the main
-                // folder exists without "log", nothing here creates it.
                 Directory.CreateDirectory(programdatapath);
-                // unterverzeichnis für log's anlegen
-                Directory.CreateDirectory(Path.Combine(programdatapath, "log"));
             }
+            // unterverzeichnis für log's anlegen
+            Directory.CreateDirectory(Path.Combine(programdatapath, "log"));
             // The order matters. The translation table must be loaded before
             // InitializeNachRegistry translates the form. InitializeNachRegistry runs last because
             // it reads LANGUAGE, CURRPORT and PATHINIT.

@@ -10,7 +10,7 @@ namespace Fennetro.Tests
     /// <summary>Printing through the report viewer stand-in, and the start from a start center.</summary>
     public class DruckenTests
     {
-        private static string[] AlleDatenLesen(Form1 form)
+        internal static string[] AlleDatenLesen(Form1 form)
         {
             DataGridView grid = O.Feld<DataGridView>(form, "gridDaten");
             O.Ui(() => O.Feld<TabControl>(form, "tabControl1").SelectedTab = O.Feld<TabPage>(form, "tabDatenspeicher"));
@@ -20,14 +20,15 @@ namespace Fennetro.Tests
             return O.Ui(() => grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value).ToArray());
         }
 
-        /// <summary>Clicks a print button and returns what the report viewer was handed.</summary>
-        private static string[] Drucken(Form1 form, string knopf)
+        /// <summary>Clicks a print button and returns what the report viewer was handed, and the data source.</summary>
+        private static string[] Drucken(Form1 form, string knopf, out string[] quelle)
         {
             string[] vorher = Directory.GetFiles(Path.GetTempPath(), "*.txt");
             O.Klicken(form, knopf);
             string datei = null;
             O.Bis(() => (datei = Directory.GetFiles(Path.GetTempPath(), "*.txt").Except(vorher).FirstOrDefault()) != null, "report viewer output");
             System.Threading.Thread.Sleep(500);
+            quelle = File.ReadAllLines(Path.ChangeExtension(datei, ".dat"));
             return File.ReadAllLines(datei);
         }
 
@@ -43,13 +44,17 @@ namespace Fennetro.Tests
                     Assert.Equal(new[] { "0.58", "0.17" }, AlleDatenLesen(form));
                     Assert.Equal("Kennzeichen", O.Ui(() => O.Feld<DataGridView>(form, "gridDaten").Columns["col1"].HeaderText));
 
-                    string[] alle = Drucken(form, "pbDruckenAlle");
+                    string[] quelle;
+                    string[] alle = Drucken(form, "pbDruckenAlle", out quelle);
+                    // The device's calibration concentration (1.0 per mille) and interval (12).
+                    Assert.Contains("Value_Werkseinstellungen__Kalibrierkonzentration:0.48 mg/L (BrAC)", quelle);
+                    Assert.Contains("Value_Werkseinstellungen__Kalibrierintervall:12", quelle);
                     Assert.Equal("Report: report_default_all.lst", alle[0]);
                     Assert.StartsWith("No.\tDate\tTime\tValue\tUnit\tKennzeichen\tColumn 2", alle[1]);
                     Assert.Equal(new[] { "2\t" + new DateTime(2024, 3, 15).ToShortDateString() + "\t10:00\t0.58\tmg/L (BrAC)", "1\t" + new DateTime(2024, 3, 14).ToShortDateString() + "\t09:05\t0.17\tmg/L (BrAC)" }, alle.Skip(2).ToArray());
 
                     O.Ui(() => O.Feld<DataGridView>(form, "gridDaten").CurrentCell = O.Feld<DataGridView>(form, "gridDaten")[0, 1]);
-                    string[] einer = Drucken(form, "pbDrucken");
+                    string[] einer = Drucken(form, "pbDrucken", out quelle);
                     Assert.Equal("Report: report_default_one.lst", einer[0]);
                     Assert.Equal(new[] { "1\t" + new DateTime(2024, 3, 14).ToShortDateString() + "\t09:05\t0.17\tmg/L (BrAC)" }, einer.Skip(2).ToArray());
 

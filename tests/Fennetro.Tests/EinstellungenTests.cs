@@ -76,33 +76,59 @@ namespace Fennetro.Tests
             }
         }
 
+        /// <summary>Sets the data display dialog's factor and rounding button, and closes it with OK.</summary>
+        private static void Datenanzeige(Form1 form, string faktor, string runden)
+        {
+            Oberflaeche.Klicken(form, "menitemDatenanzeige");
+            Form dlg = Oberflaeche.Warten(f => f is dlgDatenanzeige && f.Visible, "dlgDatenanzeige");
+            Oberflaeche.Ui(() =>
+            {
+                Oberflaeche.Feld<TextBox>(dlg, "dfUmrechnungsfaktor").Text = faktor;
+                Oberflaeche.Feld<RadioButton>(dlg, runden).Checked = true;
+            });
+            Oberflaeche.Klicken(dlg, "pbOK");
+            Oberflaeche.Geschlossen(dlg);
+        }
+
         [Fact]
         public void DatenanzeigeWirdGespeichertUndFalscherFaktorZurueckgesetzt()
         {
-            Form1 form = StartenOhneGeraet();
-            try
+            // mg/L: 0.58 and 2.20 per mille divided by the factor 2.0 are exactly 0.29 and 1.10.
+            using (new Geraet("unit = 1\nrecord = 58 0 14 3 24 9 5\nrecord = 220 0 15 3 24 10 0\n"))
             {
-                Oberflaeche.Klicken(form, "menitemDatenanzeige");
-                Form dlg = Oberflaeche.Warten(f => f is dlgDatenanzeige, "dlgDatenanzeige");
-                Assert.Equal("Column 1", Oberflaeche.Text(dlg, "dfColumn1"));
-                Oberflaeche.Ui(() =>
+                Form1 form = GeraetTests.Verbinden();
+                try
                 {
-                    Oberflaeche.Feld<TextBox>(dlg, "dfColumn1").Text = "Kennzeichen";
-                    Oberflaeche.Feld<TextBox>(dlg, "dfPolizeistation").Text = "Revier 3";
-                    Oberflaeche.Feld<TextBox>(dlg, "dfUmrechnungsfaktor").Text = "9";
-                    Oberflaeche.Feld<RadioButton>(dlg, "rbAufRunden").Checked = true;
-                });
-                Oberflaeche.Klicken(dlg, "pbOK");
-                Oberflaeche.Geschlossen(dlg);
-                Assert.Equal("Kennzeichen", Oberflaeche.Registrierung("COLHD1"));
-                Assert.Equal("Column 2", Oberflaeche.Registrierung("COLHD2"));
-                Assert.Equal("Revier 3", Oberflaeche.Registrierung("POLICE FORCE"));
-                Assert.Equal("2.1", Oberflaeche.Registrierung("CONVERSION FACTOR"));
-                Assert.Equal("3", Oberflaeche.Registrierung("ROUNDING"));
-            }
-            finally
-            {
-                Oberflaeche.Schliessen(form);
+                    Oberflaeche.Klicken(form, "menitemDatenanzeige");
+                    Form dlg = Oberflaeche.Warten(f => f is dlgDatenanzeige, "dlgDatenanzeige");
+                    Assert.Equal("Column 1", Oberflaeche.Text(dlg, "dfColumn1"));
+                    Oberflaeche.Ui(() =>
+                    {
+                        Oberflaeche.Feld<TextBox>(dlg, "dfColumn1").Text = "Kennzeichen";
+                        Oberflaeche.Feld<TextBox>(dlg, "dfPolizeistation").Text = "Revier 3";
+                        Oberflaeche.Feld<TextBox>(dlg, "dfUmrechnungsfaktor").Text = "9";
+                        Oberflaeche.Feld<RadioButton>(dlg, "rbAufRunden").Checked = true;
+                    });
+                    Oberflaeche.Klicken(dlg, "pbOK");
+                    Oberflaeche.Geschlossen(dlg);
+                    Assert.Equal("Kennzeichen", Oberflaeche.Registrierung("COLHD1"));
+                    Assert.Equal("Column 2", Oberflaeche.Registrierung("COLHD2"));
+                    Assert.Equal("Revier 3", Oberflaeche.Registrierung("POLICE FORCE"));
+                    Assert.Equal("2.1", Oberflaeche.Registrierung("CONVERSION FACTOR"));
+                    Assert.Equal("3", Oberflaeche.Registrierung("ROUNDING"));
+
+                    // The factor chosen is the one the next read uses, and exact values stay
+                    // exact when rounding down and up.
+                    Datenanzeige(form, "2.0", "rbAbRunden");
+                    Assert.Equal(new[] { "1.10", "0.29" }, DruckenTests.AlleDatenLesen(form));
+                    Datenanzeige(form, "2.0", "rbAufRunden");
+                    Oberflaeche.Klicken(form, "pbAnzeigeLoeschen");
+                    Assert.Equal(new[] { "1.10", "0.29" }, DruckenTests.AlleDatenLesen(form));
+                }
+                finally
+                {
+                    Oberflaeche.Schliessen(form);
+                }
             }
         }
 

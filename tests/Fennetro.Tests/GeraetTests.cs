@@ -151,39 +151,46 @@ layout = 23
         [Fact]
         public void LesenIn20erBloeckenUndAnzeigeLoeschen()
         {
-            // 23 records: passive tests, 21 values, a value 777 ("error") and an impossible date.
-            StringBuilder text = new StringBuilder("unit = 1\nrecord = 0xE8 3  1 2 24 8 1\nrecord = 0xD0 7  1 2 24 8 2\n");
-            for (int k = 3; k <= 21; k++) text.Append("record = " + k + " 0  1 2 24 8 " + k + "\n");
+            // 40 records: passive tests, 36 values, a value 777 ("error") and an impossible date;
+            // layout 16 adds nine columns, which need the horizontal scroll bar.
+            StringBuilder text = new StringBuilder("record = 0xE8 3  1 2 24 8 1\nrecord = 0xD0 7  1 2 24 8 2\n");
+            for (int k = 3; k <= 38; k++) text.Append("record = " + k + " 0  1 2 24 8 " + k + "\n");
             text.Append("record = 9 3  1 2 24 8 30\nrecord = 35 0  31 4 24 9 0\n");
-            using (Geraet g = new Geraet(text.ToString()))
+            using (Geraet g = new Geraet("unit = 1\nlayout = 16\n" + text.Replace("\n", "  1 1 1 1 1 1 1 1 1\n")))
             {
                 Form1 form = Verbinden("CONVERSION FACTOR", "2.1", "ROUNDING", "2");
                 try
                 {
-                    Assert.Equal("23", T(form, "dfAnzMesswerte"));
+                    Assert.Equal("40", T(form, "dfAnzMesswerte"));
                     Assert.StartsWith("Do you want to read the next 20 records", Bestaetigen(form, "pbDatenspeicherLesen"));
                     string[][] z = Zeilen(form);
                     Assert.Equal(20, z.Length);
                     // Newest first, numbered down from the count; 0.35 mg/L / 2.1 rounded down is 0.16.
-                    Assert.Equal(new[] { "23", "error", Z(9, 0), "0.16", "mg/L (BrAC)" }, z[0].Take(5));
-                    Assert.Equal(new[] { "22", D(2024, 2, 1), Z(8, 30), "error" }, z[1].Take(4));
+                    Assert.Equal(new[] { "40", "error", Z(9, 0), "0.16", "mg/L (BrAC)" }, z[0].Take(5));
+                    Assert.Equal(new[] { "39", D(2024, 2, 1), Z(8, 30), "error" }, z[1].Take(4));
                     Assert.True(ZelleRot(form, 0, 1) && ZelleRot(form, 1, 3) && !ZelleRot(form, 2, 3));
-                    Assert.Equal("4", z[19][0]);
+                    Assert.Equal("21", z[19][0]);
                     Assert.Equal("Read next 20 records", T(form, "pbDatenspeicherLesen"));
                     Assert.True(O.Feld<Button>(form, "pbDatenspeicherLesen").Enabled);
                     Assert.False(O.Feld<Button>(form, "pbAlleDaten").Enabled);
 
                     Bestaetigen(form, "pbDatenspeicherLesen");
                     z = Zeilen(form);
-                    Assert.Equal(23, z.Length);
-                    Assert.Equal(new[] { "3", "0.01" }, new[] { z[20][0], z[20][3] });
-                    Assert.Equal(new[] { "2", "Passive: alcohol", "1", "Passive: no alcohol" }, new[] { z[21][0], z[21][3], z[22][0], z[22][3] });
+                    Assert.Equal(40, z.Length);
+                    Assert.Equal(new[] { "3", "0.01" }, new[] { z[37][0], z[37][3] });
+                    Assert.Equal(new[] { "2", "Passive: alcohol", "1", "Passive: no alcohol" }, new[] { z[38][0], z[38][3], z[39][0], z[39][3] });
+                    // Every record has been requested, so no further block can be read.
                     Assert.False(O.Feld<Button>(form, "pbDatenspeicherLesen").Enabled);
-                    Assert.True(g.Protokolliert("block from 0: 20 records") && g.Protokolliert("block from 20: 3 records"));
+                    Assert.True(g.Protokolliert("block from 0: 20 records") && g.Protokolliert("block from 20: 20 records"));
 
+                    // Cleared while scrolled to the last column, the grid comes back to its first.
+                    DataGridView grid = O.Feld<DataGridView>(form, "gridDaten");
+                    O.Ui(() => grid.CurrentCell = grid[grid.Columns.Count - 1, 0]);
+                    Assert.True(O.Ui(() => grid.HorizontalScrollingOffset) > 0);
                     O.Klicken(form, "pbAnzeigeLoeschen");
                     O.Bis(() => Zeilen(form).Length == 0, "display cleared");
-                    Assert.Equal(5, O.Ui(() => O.Feld<DataGridView>(form, "gridDaten").Columns.Count));
+                    Assert.Equal(5, O.Ui(() => grid.Columns.Count));
+                    Assert.Equal(0, O.Ui(() => grid.HorizontalScrollingOffset));
                     Assert.Equal("Read 20 records", T(form, "pbDatenspeicherLesen"));
                     Assert.True(O.Feld<Button>(form, "pbAlleDaten").Enabled);
                     Assert.False(O.Feld<Button>(form, "pbStatistik").Enabled || O.Feld<Button>(form, "pbDatenSpeichern").Enabled);
@@ -431,16 +438,18 @@ record = 0 0    13 4 24   16 30  3 1 0 254 0 0   ""PC789"" 254 254 254 254 254
         [Fact]
         public void SchnittstellenprotokollSpeichern()
         {
+            // The program data folder without its log folder.
+            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "EvteTor", "Fennetro", "Data Manager", "log");
+            Directory.CreateDirectory(log);
+            Directory.Delete(log, true);
             using (new Geraet(""))
             {
                 Form1 form = Verbinden();
                 try
                 {
-                    string log = Path.Combine(form.programdatapath.Replace('\\', '/'), "log");
-                    string[] vorher = Directory.GetFiles(log, "protokoll*.txt");
                     O.Klicken(form, "pbSerialPortProtokoll");
-                    O.Bis(() => Directory.GetFiles(log, "protokoll*.txt").Length > vorher.Length, "trace saved");
-                    string datei = Directory.GetFiles(log, "protokoll*.txt").Except(vorher).Single();
+                    O.Bis(() => Directory.Exists(log) && Directory.GetFiles(log, "protokoll*.txt").Length > 0, "trace saved");
+                    string datei = Directory.GetFiles(log, "protokoll*.txt").Single();
                     string text = File.ReadAllText(datei);
                     File.Delete(datei);
                     // The connect request, "Alc" echoed back, and 114 sent but unanswered by this device.
