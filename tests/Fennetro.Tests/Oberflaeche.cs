@@ -20,11 +20,12 @@ namespace Fennetro.Tests
 
         static Oberflaeche()
         {
-            // The program looks for language.lng and the report viewer in the folder of the
-            // started exe, which here is the test host's; they are put there as an installation
-            // would put them.
+            // The program looks for language.lng, the report viewer and the help files in the
+            // folder of the started exe, which here is the test host's; they are put there as an
+            // installation would put them.
             string programmordner = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
-            foreach (string datei in new[] { "language.lng", "Fennetro_Report_Viewer.exe" })
+            Directory.CreateDirectory(Path.Combine(programmordner, "help"));
+            foreach (string datei in new[] { "language.lng", "Fennetro_Report_Viewer.exe", "help/Service6020de.chm", "help/Service6020en.chm", "help/Service6020.chm" })
             {
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, datei), Path.Combine(programmordner, datei), true);
             }

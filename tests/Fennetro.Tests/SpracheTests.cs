@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,6 +33,35 @@ namespace Fennetro.Tests
                 Form dlg = Oberflaeche.Warten(f => f is dlgComPort, "dlgComPort");
                 Oberflaeche.Klicken(dlg, "pbOK");
                 Assert.Equal("The COM port has been changed and saved.", Oberflaeche.Antworten("OK"));
+            }
+            finally
+            {
+                Oberflaeche.Schliessen(form);
+            }
+        }
+
+        [Fact]
+        public void HilfeFindetDieHilfedateiJederSprache()
+        {
+            Oberflaeche.RegistrierungLeeren();
+            Oberflaeche.Setzen("LANGUAGE", 1);
+            Form1 form = Oberflaeche.Starten(false, null);
+            Oberflaeche.Antworten("Cancel");
+            string errorlog = Path.Combine(form.programdatapath.Replace('\\', '/'), "errorlog.txt");
+            try
+            {
+                // German, English and Czech (the general file). Mono cannot hand a document to a
+                // viewer, so each found file ends in "Access denied", a missing one would not.
+                foreach (string sprache in new[] { "menitemDeutsch", "menitemEnglisch", "menitemTschechisch" })
+                {
+                    Oberflaeche.Klicken(form, sprache);
+                    string vorher = File.Exists(errorlog) ? File.ReadAllText(errorlog) : "";
+                    Oberflaeche.Klicken(form, "menitemHilfe");
+                    Oberflaeche.Bis(() => File.Exists(errorlog) && File.ReadAllText(errorlog).Length > vorher.Length, "help tried");
+                    string eintrag = File.ReadAllText(errorlog).Substring(vorher.Length);
+                    Assert.Contains("Fehler beim Oeffnen der Hilfe", eintrag);
+                    Assert.DoesNotContain("Cannot find the specified file", eintrag);
+                }
             }
             finally
             {
