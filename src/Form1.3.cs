@@ -371,7 +371,7 @@ namespace Fennetro
 		
 		// ab sofort werden nur noch auf konfigurierte Sprachen eingestellt
 		void setKDSprache() {
-			string sSprache = cbEditSprache.SelectedItem.ToString();
+			string sSprache = (string) cbEditSprache.SelectedItem;
 			try {			
 				setStatus("statusSprache", "", "");
 				// Any name not listed below falls back to 1, the same code as English.

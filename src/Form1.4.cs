@@ -646,9 +646,7 @@ namespace Fennetro
         {
             try
             {
-                // GetTempFileName creates an empty file, and appending ".dat" yields a second
-                // name, so the first file is left behind in the temp folder.
-                string sDateiDatenquelle = Path.GetTempFileName() + ".dat";
+                string sDateiDatenquelle = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".dat");
                 if (Drucken_Datenquelle_erstellen(sDateiDatenquelle, vbAlle))
                     Drucken_Start_Reportviewer(vbAlle, sDateiDatenquelle);
             }

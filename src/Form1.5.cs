@@ -447,6 +447,7 @@ namespace Fennetro
                     writeRegistrySZ("PATHINIT", PATHINIT);
                 }
                 #endregion
+                rk.Close();
             }
             catch (Exception ex)
             {
@@ -473,7 +474,7 @@ namespace Fennetro
                 CONVERSIONFACTOR = konversionfaktor.ToString();
                 return false;
             }
-            else return false;
+            else return true;
         }
 
         private void writeRegistryDWord(string key, int value)
@@ -484,6 +485,7 @@ namespace Fennetro
                 // first and on later starts.
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey(registrypfad, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 rk.SetValue(key, value, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch (Exception ex)
             {
@@ -497,6 +499,7 @@ namespace Fennetro
             {
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey(registrypfad, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 rk.SetValue(key, value, RegistryValueKind.String);
+                rk.Close();
             }
             catch (Exception ex)
             {

@@ -105,56 +105,64 @@ namespace Fennetro
 		{
 			bPing = false;
 			bool bPattern = false;
-			for(int nPage = int.Parse(dfSucheVon.Text); nPage <= int.Parse(dfSucheBis.Text); nPage ++)
+			try
 			{
-				if(GerätDebugModus())
+				for(int nPage = int.Parse(dfSucheVon.Text); nPage <= int.Parse(dfSucheBis.Text); nPage ++)
 				{
-					Cursor = Cursors.WaitCursor;
-					
-					send1Byte("1");										//Funktion 1 Debugauslesefunktionen
-					send1Byte("1");										//Typ 1 Controllerflash
-					dfPage.Text = nPage.ToString();
-					byte byteL = (byte)(nPage % 256);
-					byte byteH = (byte)((nPage-byteL) / 256);
-					sendAndWait(byteH, 1000);										//Page
-					sendAndWait(byteL, 1000);										//Page
-					byte[] speicherBytes = new byte[256];
-					byte bPattern1 = byte.Parse(dfSuchePattern1.Text);
-					int  nPattern2 = -1;
-					if(dfSuchePattern2.Text != "")
+					if(GerätDebugModus())
 					{
-						nPattern2 = int.Parse(dfSuchePattern2.Text);
-					}
+						Cursor = Cursors.WaitCursor;
 					
-					for(int i = 0; i < 256; i++)
-					{
-						//Bytes einlesen
-						byte bByteWert = (byte) read1Byte();			//Byte einlesen
-						
-						if(bByteWert == bPattern1)
+						send1Byte("1");										//Funktion 1 Debugauslesefunktionen
+						send1Byte("1");										//Typ 1 Controllerflash
+						dfPage.Text = nPage.ToString();
+						byte byteL = (byte)(nPage % 256);
+						byte byteH = (byte)((nPage-byteL) / 256);
+						sendAndWait(byteH, 1000);										//Page
+						sendAndWait(byteL, 1000);										//Page
+						byte[] speicherBytes = new byte[256];
+						byte bPattern1 = byte.Parse(dfSuchePattern1.Text);
+						int  nPattern2 = -1;
+						if(dfSuchePattern2.Text != "")
 						{
-							if(nPattern2 == -1)
+							nPattern2 = int.Parse(dfSuchePattern2.Text);
+						}
+					
+						for(int i = 0; i < 256; i++)
+						{
+							//Bytes einlesen
+							byte bByteWert = (byte) read1Byte();			//Byte einlesen
+						
+							if(bByteWert == bPattern1)
+							{
+								if(nPattern2 == -1)
+								{
+									mlFindResult.Text = mlFindResult.Text + nPage + "    0x" + string.Format("{0:X02}", i) + "\r\n";
+								}
+								else
+								{
+									bPattern = true;
+								}
+							}
+							else if(bByteWert == nPattern2 && bPattern == true)
 							{
 								mlFindResult.Text = mlFindResult.Text + nPage + "    0x" + string.Format("{0:X02}", i) + "\r\n";
+								bPattern = false;
 							}
 							else
 							{
-								bPattern = true;
+								bPattern = false;
 							}
 						}
-						else if(bByteWert == nPattern2 && bPattern == true)
-						{
-							mlFindResult.Text = mlFindResult.Text + nPage + "    0x" + string.Format("{0:X02}", i) + "\r\n";
-							bPattern = false;
-						}
-						else
-						{
-							bPattern = false;
-						}
+						Cursor = Cursors.Default;
 					}
-					Cursor = Cursors.Default;
 				}
 			}
+			catch(System.Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.ToString());
+			}
+			Cursor = Cursors.Default;
 			bPing = true;
 		}
 		
@@ -185,7 +193,7 @@ namespace Fennetro
 						if(rbEEPROMlow.Checked == true)
 							send1Byte("0");							//Bereich low
 						else 
-							send1Byte("0");							//Bereich high
+							send1Byte("1");							//Bereich high
 						sendAndWait(byte.Parse(dfSucheVon.Text), 1000);
 					}
 
@@ -202,6 +210,7 @@ namespace Fennetro
 			{
 				System.Windows.Forms.MessageBox.Show(ex.ToString());
 			}
+			Cursor = Cursors.Default;
 			serialPortAlco.ReadTimeout = 1000;
 			bPing = true;
 		}
@@ -215,7 +224,7 @@ namespace Fennetro
 				int nPosition = get_int_from_text("Position", dfPosWrite.Text);
 				int nData = get_int_from_text("data", dfDataWrite.Text);
 				int nRepeat = get_int_from_text("Repeat", dfRepeatWrite.Text);
-				if(nPage > -1 && nPosition > -1 && nData > -1 && nRepeat > -1)
+				if(nPage > -1 && nPosition > -1 && nData > -1 && nRepeat > -1 && nPage < 256 && nPosition < 256 && nData < 256 && nRepeat < 256)
 				{
 					tabDebugmodus.Refresh();
 					if(rbEEPROMlowSpManipul.Checked == true)
@@ -265,7 +274,7 @@ namespace Fennetro
 				send1Byte(bereich);
 				mitschneidenBefehl("Page");
 				send1Byte(page);
-				mitschneidenBefehl("Position " + dfPosWrite.Text);
+				mitschneidenBefehl("Position " + position);
 				send1Byte(position);
 				mitschneidenBefehl("Data " + data);
 				send1Byte(data);
@@ -602,7 +611,7 @@ namespace Fennetro
 					send1Byte((byte) nPage);
 					mitschneidenBefehl("Position " + dfPosWrite.Text);
 					send1Byte((byte) nPosition);
-					mitschneidenBefehl("Länge " + dfPosWrite.Text);
+					mitschneidenBefehl("Länge " + dfRepeatWrite.Text);
 					send1Byte((byte) nLen);
 					int nChecksumme = read1Byte(10000);
 					nChecksumme += (read1Byte() << 8);

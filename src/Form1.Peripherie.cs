@@ -22,37 +22,32 @@ namespace Fennetro
             char byteZeichen;
             try
             {
-                // This loop has no timeout of its own, and the inner catch swallows every read
-                // error. It only ends when two 0xFF bytes arrive in a row, so a device that stops
-                // sending keeps this loop going.
+                // This loop has no timeout of its own. It ends when two 0xFF bytes arrive in a row,
+                // or when a read fails or times out; the catch below logs that error.
                 while (true)
                 {
-                    try
-                    {
-                        // The device sends the self-test text one byte at a time and then signals
-                        // the end with 0xFF bytes. Each 0xFF is answered with 0xFF after a 20 ms
-                        // pause, and the read only ends after two 0xFF bytes in a row. Any other
-                        // byte resets the counter, so a single 0xFF in the text does not end the
-                        // read.
-                        nRead = read1ByteOhneEcho();
+                    // The device sends the self-test text one byte at a time and then signals
+                    // the end with 0xFF bytes. Each 0xFF is answered with 0xFF after a 20 ms
+                    // pause, and the read only ends after two 0xFF bytes in a row. Any other
+                    // byte resets the counter, so a single 0xFF in the text does not end the
+                    // read.
+                    nRead = read1ByteOhneEcho();
 
-                        if (nRead == 255)
-                        {
-                            Thread.Sleep(20);
-                            sendNoWait(0xFF);
-                            count++;
-                            if (count == 2) break;
-                        }
-                        else
-                        {
-                            // A normal character breaks a run of 0xFF bytes, so the end needs two
-                            // consecutive 0xFF bytes, not two in total.
-                            count = 0;
-                            byteZeichen = (char)nRead;
-                            sSelbstestAusgabe = sSelbstestAusgabe + byteZeichen;        // Zeichen zusammensetzen (Zahlen)
-                        }
+                    if (nRead == 255)
+                    {
+                        Thread.Sleep(20);
+                        sendNoWait(0xFF);
+                        count++;
+                        if (count == 2) break;
                     }
-                    catch { }
+                    else
+                    {
+                        // A normal character breaks a run of 0xFF bytes, so the end needs two
+                        // consecutive 0xFF bytes, not two in total.
+                        count = 0;
+                        byteZeichen = (char)nRead;
+                        sSelbstestAusgabe = sSelbstestAusgabe + byteZeichen;        // Zeichen zusammensetzen (Zahlen)
+                    }
                 }
             }
             catch (Exception ex)
@@ -139,11 +134,8 @@ namespace Fennetro
                 foreach (DictionaryEntry dicentry in htDev)
                 {
                     devreport = devreport.Replace("[[" + dicentry.Key.ToString() + "]]", dicentry.Value.ToString());
-                    // The date placeholder is replaced inside the loop, so it is only filled if
-                    // htDev has at least one entry. With empty self-test text, [[Hdate:0]] remains
-                    // in the report.
-                    devreport = devreport.Replace("[[Hdate:0]]", (DateTime.Now).ToShortDateString());// aktuelles Datum
                 }
+                devreport = devreport.Replace("[[Hdate:0]]", (DateTime.Now).ToShortDateString());// aktuelles Datum
                 #endregion
 
                 // The RTF is written as ASCII, so any non-ASCII character in the template or in
@@ -196,8 +188,8 @@ namespace Fennetro
 
         /// <summary>
         /// This reads the self-test and measurements, saves them, and only then clears sensor data,
-        /// the operating-hours counter and the error counter. The clearing runs even if writing the
-        /// file failed, because that error is caught locally.
+        /// the operating-hours counter and the error counter. If writing the file fails, nothing is
+        /// cleared and the status shows the failure.
         /// </summary>
         private void evtetorreport(string pfad)
         {
@@ -226,6 +218,7 @@ namespace Fennetro
                 catch (Exception ex)
                 {
                     errorlog("Fehler beim Schreiben des EvtetorReports", ex, false);        
+                    throw;
                 }
                 finally
                 { if (sw != null)sw.Close(); }
@@ -308,6 +301,7 @@ namespace Fennetro
             catch (Exception ex)
             {
                 errorlog("Fehler beim Auslesen der Messwerte fuer den Evtetor-Report", ex, true);
+                throw;
             }
             return servicestring;
         }
@@ -475,16 +469,17 @@ namespace Fennetro
                     {
                     swinit.Write(initlog);
                     swinit.Close();
+                    setStatus("statusFERTIG", "LetztesKommandoSicherungsdatei", "OK");
                     }
                     catch (Exception exinit)
                     {
                         errorlog("Fehler beim Schreiben der Initialisierungsdatei", exinit, false);
+                        setStatus("statusFERTIG", "", "FALSE");
                         MessageBox.Show("Fehler bei der Geräteinitialisierung" + "\r\n\r\n" + exinit.Message);
                     }
                     finally
                     { if (swinit != null)swinit.Close(); }
                     Cursor = Cursors.Default;
-                    setStatus("statusFERTIG", "LetztesKommandoSicherungsdatei", "OK");
                 }
                 else
                 {

@@ -18,7 +18,7 @@ namespace Fennetro
     public partial class Form1 : Form
     {
         [DllImport("user32.dll")]
-        public static extern bool PostMessage(int hWnd, uint Msg, long wParam, long lParam);
+        public static extern bool PostMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
         private const int GTyp6020 = 8;
         private const int GTypUK = 24;
         private const int GTypESP = 40;
@@ -425,8 +425,7 @@ namespace Fennetro
         {
             try
             {
-                StreamReader sreader = new StreamReader(Path.Combine(workingpath, "language.lng"), System.Text.Encoding.Unicode);
-
+                using (StreamReader sreader = new StreamReader(Path.Combine(workingpath, "language.lng"), System.Text.Encoding.Unicode))
                 if (sreader != null)
                 {
                     string[] parts;
@@ -699,7 +698,7 @@ namespace Fennetro
             }
             else
             {
-                PostMessage(WNDHANDLE, 0x4004, 0, 0);
+                PostMessage((IntPtr)WNDHANDLE, 0x4004, IntPtr.Zero, IntPtr.Zero);
                 verbinden2();
             }
         }

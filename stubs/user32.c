@@ -4,10 +4,11 @@
  * call, reports the message it received on standard error, and answers that it was posted.
  * Mono finds it as libuser32.so on LD_LIBRARY_PATH. Built by stubs/build.sh. */
 #include <stdio.h>
+#include <stdint.h>
 
-int PostMessage(int hWnd, unsigned int Msg, long long wParam, long long lParam)
+int PostMessage(intptr_t hWnd, unsigned int Msg, intptr_t wParam, intptr_t lParam)
 {
-    fprintf(stderr, "PostMessage(hWnd=%d, Msg=0x%X, wParam=%lld, lParam=%lld)\n", hWnd, Msg, wParam, lParam);
+    fprintf(stderr, "PostMessage(hWnd=%ld, Msg=0x%X, wParam=%ld, lParam=%ld)\n", (long)hWnd, Msg, (long)wParam, (long)lParam);
     fflush(stderr);
     return 1;
 }
