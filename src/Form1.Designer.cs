@@ -8,7 +8,7 @@ namespace Fennetro
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager b = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.serialPortAlco = new System.IO.Ports.SerialPort(this.components);
             this.timerPing = new System.Windows.Forms.Timer(this.components);
             this.pbVerbind = new System.Windows.Forms.Button();
@@ -309,7 +309,7 @@ namespace Fennetro
             // 
             this.pbVerbind.ImageIndex = 0;
             this.pbVerbind.ImageList = this.imageListButtonicons;
-            this.pbVerbind.Location = new System.Drawing.Point(KDSpracheSwedish, 27);
+            this.pbVerbind.Location = new System.Drawing.Point(12, 27);
             this.pbVerbind.Name = "pbVerbind";
             this.pbVerbind.Size = new System.Drawing.Size(32, 32);
             this.pbVerbind.TabIndex = 69;
@@ -318,7 +318,7 @@ namespace Fennetro
             // 
             // imageListButtonicons
             // 
-            this.imageListButtonicons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(b.GetObject("imageListButtonicons.ImageStream")));
+            this.imageListButtonicons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListButtonicons.ImageStream")));
             this.imageListButtonicons.TransparentColor = System.Drawing.Color.Magenta;
             this.imageListButtonicons.Images.SetKeyName(0, "verbinden.ico");
             this.imageListButtonicons.Images.SetKeyName(1, "geraetMessmodus.ico");
@@ -336,7 +336,7 @@ namespace Fennetro
             this.pbGeraetMessmodus.Enabled = false;
             this.pbGeraetMessmodus.ImageIndex = 1;
             this.pbGeraetMessmodus.ImageList = this.imageListButtonicons;
-            this.pbGeraetMessmodus.Location = new System.Drawing.Point(KDSpracheChinese, 27);
+            this.pbGeraetMessmodus.Location = new System.Drawing.Point(50, 27);
             this.pbGeraetMessmodus.Name = "pbGeraetMessmodus";
             this.pbGeraetMessmodus.Size = new System.Drawing.Size(32, 32);
             this.pbGeraetMessmodus.TabIndex = 70;
@@ -575,7 +575,7 @@ namespace Fennetro
             this.menitemAbout,
             this.menitemHilfe});
             this.menHilfe.Name = "menHilfe";
-            this.menHilfe.Size = new System.Drawing.Size(GTypESP, 20);
+            this.menHilfe.Size = new System.Drawing.Size(40, 20);
             this.menHilfe.Text = "Hilfe";
             // 
             // menitemAbout
@@ -622,7 +622,7 @@ namespace Fennetro
             // 
             // timerFehlertest
             // 
-            this.timerFehlertest.Interval = KDSpracheChinese;
+            this.timerFehlertest.Interval = 50;
             this.timerFehlertest.Tick += new System.EventHandler(this.timerFehlertest_Tick);
             // 
             // statusStrip1
@@ -747,7 +747,7 @@ namespace Fennetro
             this.colUhrzeit.Name = "colUhrzeit";
             this.colUhrzeit.ReadOnly = true;
             this.colUhrzeit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colUhrzeit.Width = KDSpracheChinese;
+            this.colUhrzeit.Width = 50;
             // 
             // colWert
             // 
@@ -1249,7 +1249,7 @@ namespace Fennetro
             this.dfEdPCBLOT.Location = new System.Drawing.Point(216, 97);
             this.dfEdPCBLOT.Name = "dfEdPCBLOT";
             this.dfEdPCBLOT.Size = new System.Drawing.Size(123, 20);
-            this.dfEdPCBLOT.TabIndex = GTypESP;
+            this.dfEdPCBLOT.TabIndex = 40;
             // 
             // lbEdPCBLOT
             // 
@@ -1501,7 +1501,7 @@ namespace Fennetro
             this.dfNaechsteKal.Name = "dfNaechsteKal";
             this.dfNaechsteKal.ReadOnly = true;
             this.dfNaechsteKal.Size = new System.Drawing.Size(160, 20);
-            this.dfNaechsteKal.TabIndex = GTypWoto;
+            this.dfNaechsteKal.TabIndex = 56;
             // 
             // lbNaechsteKal
             // 
@@ -1712,7 +1712,7 @@ namespace Fennetro
             this.pbDateEinstellungen.Location = new System.Drawing.Point(260, 70);
             this.pbDateEinstellungen.Name = "pbDateEinstellungen";
             this.pbDateEinstellungen.Size = new System.Drawing.Size(80, 23);
-            this.pbDateEinstellungen.TabIndex = KDSpracheArabian;
+            this.pbDateEinstellungen.TabIndex = 51;
             this.pbDateEinstellungen.Text = "Einstellen";
             this.pbDateEinstellungen.UseVisualStyleBackColor = true;
             this.pbDateEinstellungen.Click += new System.EventHandler(this.pbDateEinstellungen_Click);
@@ -1741,7 +1741,7 @@ namespace Fennetro
             this.lbEditUhrzeit.AutoSize = true;
             this.lbEditUhrzeit.Location = new System.Drawing.Point(13, 100);
             this.lbEditUhrzeit.Name = "lbEditUhrzeit";
-            this.lbEditUhrzeit.Size = new System.Drawing.Size(GTypESP, 13);
+            this.lbEditUhrzeit.Size = new System.Drawing.Size(40, 13);
             this.lbEditUhrzeit.TabIndex = 10;
             this.lbEditUhrzeit.Text = "Uhrzeit";
             // 
@@ -1753,7 +1753,7 @@ namespace Fennetro
             this.dfEditDatum.Name = "dfEditDatum";
             this.dfEditDatum.ReadOnly = true;
             this.dfEditDatum.Size = new System.Drawing.Size(74, 20);
-            this.dfEditDatum.TabIndex = KDSpracheChinese;
+            this.dfEditDatum.TabIndex = 50;
             // 
             // lbEditDatum
             // 
@@ -2093,7 +2093,7 @@ namespace Fennetro
             this.lbUhrzeit.AutoSize = true;
             this.lbUhrzeit.Location = new System.Drawing.Point(13, 100);
             this.lbUhrzeit.Name = "lbUhrzeit";
-            this.lbUhrzeit.Size = new System.Drawing.Size(GTypESP, 13);
+            this.lbUhrzeit.Size = new System.Drawing.Size(40, 13);
             this.lbUhrzeit.TabIndex = 10;
             this.lbUhrzeit.Text = "Uhrzeit";
             // 
@@ -2284,7 +2284,7 @@ namespace Fennetro
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.White;
             this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBox1.Image = ((System.Drawing.Image)(b.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
             this.pictureBox1.Location = new System.Drawing.Point(3, 3);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(723, 423);
@@ -2400,7 +2400,7 @@ namespace Fennetro
             this.pbTestSerialEchoError.Location = new System.Drawing.Point(305, 272);
             this.pbTestSerialEchoError.Name = "pbTestSerialEchoError";
             this.pbTestSerialEchoError.Size = new System.Drawing.Size(174, 23);
-            this.pbTestSerialEchoError.TabIndex = GTypESP;
+            this.pbTestSerialEchoError.TabIndex = 40;
             this.pbTestSerialEchoError.Text = "24 test Serial Echo Error";
             this.pbTestSerialEchoError.UseVisualStyleBackColor = true;
             this.pbTestSerialEchoError.Click += new System.EventHandler(this.pbTestSerialEchoError_Click);
@@ -2843,7 +2843,7 @@ namespace Fennetro
             // 
             this.dfSuchePattern2.Location = new System.Drawing.Point(283, 70);
             this.dfSuchePattern2.Name = "dfSuchePattern2";
-            this.dfSuchePattern2.Size = new System.Drawing.Size(GTypESP, 20);
+            this.dfSuchePattern2.Size = new System.Drawing.Size(40, 20);
             this.dfSuchePattern2.TabIndex = 13;
             // 
             // label5
@@ -2859,7 +2859,7 @@ namespace Fennetro
             // 
             this.dfSuchePattern1.Location = new System.Drawing.Point(283, 44);
             this.dfSuchePattern1.Name = "dfSuchePattern1";
-            this.dfSuchePattern1.Size = new System.Drawing.Size(GTypESP, 20);
+            this.dfSuchePattern1.Size = new System.Drawing.Size(40, 20);
             this.dfSuchePattern1.TabIndex = 9;
             // 
             // label3
@@ -2875,7 +2875,7 @@ namespace Fennetro
             // 
             this.dfSucheBis.Location = new System.Drawing.Point(179, 70);
             this.dfSucheBis.Name = "dfSucheBis";
-            this.dfSucheBis.Size = new System.Drawing.Size(GTypESP, 20);
+            this.dfSucheBis.Size = new System.Drawing.Size(40, 20);
             this.dfSucheBis.TabIndex = 11;
             // 
             // label2
@@ -2891,7 +2891,7 @@ namespace Fennetro
             // 
             this.dfSucheVon.Location = new System.Drawing.Point(179, 46);
             this.dfSucheVon.Name = "dfSucheVon";
-            this.dfSucheVon.Size = new System.Drawing.Size(GTypESP, 20);
+            this.dfSucheVon.Size = new System.Drawing.Size(40, 20);
             this.dfSucheVon.TabIndex = 7;
             // 
             // pbSuchen
@@ -3004,7 +3004,7 @@ namespace Fennetro
             this.Controls.Add(this.pbGeraetMessmodus);
             this.Controls.Add(this.pbVerbind);
             this.Controls.Add(this.menuStrip1);
-            this.Icon = ((System.Drawing.Icon)(b.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
             this.MinimumSize = new System.Drawing.Size(755, 560);
             this.Name = "Form1";
