@@ -13,12 +13,12 @@ namespace Fennetro
     {
         /// <summary>
         /// Opens the serial port and reads the header data, or closes the port if it is already
-        /// open. Up to KDSpracheSlovenian attempts are made, with 500 ms between failed ones; only
+        /// open. Up to 20 attempts are made, with 500 ms between failed ones; only
         /// the last failure is logged and shown to the user.
         /// </summary>
         private void verbinden2()
         {
-            for (int i = 0; i < KDSpracheSlovenian; i++)
+            for (int i = 0; i < 20; i++)
             {
                 try
                 {
@@ -54,7 +54,7 @@ namespace Fennetro
                 {
                     // Every failure except the last only writes "_Try Connect" to the trace and
                     // retries; the last one also gets an error dialog.
-                    if (i < KDSpracheSlovenian - 1)
+                    if (i < 20 - 1)
                     {
                         this.mitschneidenBefehl("_Try Connect");
                         Thread.Sleep(500);
@@ -176,11 +176,11 @@ namespace Fennetro
         /// </summary>
         private bool connectResponse()
         {
-            string text = "";
-            text += (char)this.read1Byte();
-            text += (char)this.read1Byte();
-            text += (char)this.read1Byte();
-            return text == "Alc";
+            string sAntwort = "";
+            sAntwort += (char)this.read1Byte();
+            sAntwort += (char)this.read1Byte();
+            sAntwort += (char)this.read1Byte();
+            return sAntwort == "Alc";
         }
         private void verbunden()
         {
@@ -297,43 +297,40 @@ namespace Fennetro
         /// </summary>
         private int read1Byte()
         {
-            int num = -1;
+            int nByte = -1;
             if (this.bKommunikationOK)
             {
                 try
                 {
-                    num = this.serialPortAlco.ReadByte();
+                    nByte = this.serialPortAlco.ReadByte();
                 }
                 catch
                 {
                 }
-                this.mitschneidenRead(num);
-                if (num == -1)
+                this.mitschneidenRead(nByte);
+                if (nByte == -1)
                 {
                     this.bKommunikationOK = false;
                     this.errorlog("Timeout, es werden keine Daten mehr vom Geraet empfangen.", null, true);
                 }
                 else
                 {
-                    SerialPort port = this.serialPortAlco;
-                    byte[] array = new byte[1];
-                    array[0] = (byte)num;
-                    port.Write(array, 0, 1);
-                    this.mitschneidenSend((byte)num);
+                    this.serialPortAlco.Write(new byte[] { (byte)nByte }, 0, 1);
+                    this.mitschneidenSend((byte)nByte);
                 }
             }
-            return num;
+            return nByte;
         }
         /// <summary>
         /// Reads one byte without echoing it back. It is used for the replies of the sub-commands
-        /// 114, GTypESP and 41. It does not check bKommunikationOK and lets a read timeout
+        /// 114, 40 and 41. It does not check bKommunikationOK and lets a read timeout
         /// propagate.
         /// </summary>
         private int read1ByteOhneEcho()
         {
-            int num = this.serialPortAlco.ReadByte();
-            this.mitschneidenRead(num);
-            return num;
+            int nByte = this.serialPortAlco.ReadByte();
+            this.mitschneidenRead(nByte);
+            return nByte;
         }
         /// <summary>
         /// The byte order is little-endian: low byte first. Example: 0x10 then 0x27 gives 16 +
@@ -369,20 +366,20 @@ namespace Fennetro
         /// </summary>
         private DateTime readDateTimeBytes()
         {
-            DateTime dateTime = default(DateTime);
+            DateTime result = default(DateTime);
             int day = this.read1Byte();
             int month = this.read1Byte();
             int year = 2000 + this.read1Byte();
             try
             {
-                dateTime = new DateTime(year, month, day);
+                result = new DateTime(year, month, day);
             }
             catch (Exception ex)
             {
                 this.errorlog("Fehler beim Interpretieren eines Kopfdaten-Datums: DateTime(" + year.ToString() + ", " + month.ToString() + ", " + day.ToString() + ").", ex, false);
-                dateTime = default(DateTime);
+                result = default(DateTime);
             }
-            return dateTime;
+            return result;
         }
         /// <summary>
         /// Sends one command or data byte and waits up to pingtimeout ms for the device to echo it.
@@ -403,34 +400,31 @@ namespace Fennetro
                     }
                     this.bSend = true;
                     DateTime start = DateTime.Now;
-                    bool flag = false;
-                    SerialPort port = this.serialPortAlco;
-                    byte[] array = new byte[1];
-                    array[0] = sendbyte;
-                    port.Write(array, 0, 1);
+                    bool bTimeout = false;
+                    this.serialPortAlco.Write(new byte[] { sendbyte }, 0, 1);
                     this.mitschneidenSend(sendbyte);
                     // Busy-polls instead of using ReadTimeout so that the caller's pingtimeout
                     // applies independently of the port setting.
                     while (this.serialPortAlco.BytesToRead <= 0)
                     {
-                        if (start.AddMilliseconds((double)pingtimeout).CompareTo(DateTime.Now) < 0)
+                        if (start.AddMilliseconds(pingtimeout).CompareTo(DateTime.Now) < 0)
                         {
-                            flag = true;
+                            bTimeout = true;
                             break;
                         }
                     }
-                    if (!flag)
+                    if (!bTimeout)
                     {
-                        int num = this.serialPortAlco.ReadByte();
-                        this.mitschneidenRead(num);
-                        if (num == (int)sendbyte)
+                        int nEcho = this.serialPortAlco.ReadByte();
+                        this.mitschneidenRead(nEcho);
+                        if (nEcho == sendbyte)
                         {
                             this.bSend = false;
                             return true;
                         }
                         if (sendbyte != 67)
                         {
-                            this.errorlog("Gesendetes Signal (" + sendbyte.ToString() + ") nicht erfolgreich geechot (" + num.ToString() + ")", null, true);
+                            this.errorlog("Gesendetes Signal (" + sendbyte.ToString() + ") nicht erfolgreich geechot (" + nEcho.ToString() + ")", null, true);
                         }
                     }
                     else
@@ -459,10 +453,7 @@ namespace Fennetro
             {
                 try
                 {
-                    SerialPort port = this.serialPortAlco;
-                    byte[] array = new byte[1];
-                    array[0] = sendbyte;
-                    port.Write(array, 0, 1);
+                    this.serialPortAlco.Write(new byte[] { sendbyte }, 0, 1);
                     this.mitschneidenSend(sendbyte);
                 }
                 catch (Exception ex)
@@ -477,13 +468,12 @@ namespace Fennetro
         /// </summary>
         private void send1Byte(string str)
         {
-            int num = int.Parse(str);
-            int num2 = num & 255;
-            this.sendAndWait((byte)num2, this.nTimeOut);
+            int nWert = int.Parse(str);
+            this.sendAndWait((byte)(nWert & 255), this.nTimeOut);
         }
-        private void send1Byte(byte b)
+        private void send1Byte(byte sendbyte)
         {
-            this.sendAndWait(b, this.nTimeOut);
+            this.sendAndWait(sendbyte, this.nTimeOut);
         }
         /// <summary>
         /// Sends the low 16 bits, low byte first, and sends the high byte only if the low byte was
@@ -491,12 +481,12 @@ namespace Fennetro
         /// </summary>
         private void send2IntToBytes(string str)
         {
-            int num = int.Parse(str);
-            int num2 = num & 255;
-            int num3 = (num & 65280) / 256;
-            if (this.sendAndWait((byte)num2, this.nTimeOut))
+            int nWert = int.Parse(str);
+            int nByte1 = nWert & 255;
+            int nByte2 = (nWert & 65280) / 256;
+            if (this.sendAndWait((byte)nByte1, this.nTimeOut))
             {
-                this.sendAndWait((byte)num3, this.nTimeOut);
+                this.sendAndWait((byte)nByte2, this.nTimeOut);
             }
         }
         /// <summary>
@@ -505,27 +495,27 @@ namespace Fennetro
         /// </summary>
         private void send3IntToBytes(string str)
         {
-            int num = int.Parse(str);
-            int num2 = num & 255;
-            int num3 = (num & 65280) / 256;
-            int num4 = (num & 16711680) / 256 / 256;
-            this.sendAndWait((byte)num2, this.nTimeOut);
-            this.sendAndWait((byte)num3, this.nTimeOut);
-            this.sendAndWait((byte)num4, this.nTimeOut);
+            int nWert = int.Parse(str);
+            int nByte1 = nWert & 255;
+            int nByte2 = (nWert & 65280) / 256;
+            int nByte3 = (nWert & 16711680) / 256 / 256;
+            this.sendAndWait((byte)nByte1, this.nTimeOut);
+            this.sendAndWait((byte)nByte2, this.nTimeOut);
+            this.sendAndWait((byte)nByte3, this.nTimeOut);
         }
         private void send4IntToBytes(string str)
         {
-            int num = int.Parse(str);
-            int num2 = num & 255;
-            int num3 = (num & 65280) / 256;
-            int num4 = (num & 16711680) / 256 / 256;
+            int nWert = int.Parse(str);
+            int nByte1 = nWert & 255;
+            int nByte2 = (nWert & 65280) / 256;
+            int nByte3 = (nWert & 16711680) / 256 / 256;
             // The mask is a long, so a negative int keeps its top byte (0..255) instead of going
             // through a sign-extended division.
-            int num5 = (int)((num & 4278190080L) / 256L / 256L / 256L);
-            this.sendAndWait((byte)num2, this.nTimeOut);
-            this.sendAndWait((byte)num3, this.nTimeOut);
-            this.sendAndWait((byte)num4, this.nTimeOut);
-            this.sendAndWait((byte)num5, this.nTimeOut);
+            int nByte4 = (int)((nWert & 4278190080L) / 256L / 256L / 256L);
+            this.sendAndWait((byte)nByte1, this.nTimeOut);
+            this.sendAndWait((byte)nByte2, this.nTimeOut);
+            this.sendAndWait((byte)nByte3, this.nTimeOut);
+            this.sendAndWait((byte)nByte4, this.nTimeOut);
         }
         /// <summary>
         /// Sends 75 and reads the header again so the screen shows what the device actually stored.
@@ -535,11 +525,11 @@ namespace Fennetro
         {
             try
             {
-                Thread.Sleep(KDSpracheSlovenian);
+                Thread.Sleep(20);
                 this.mitschneidenBefehl("Kopfdaten lesen");
                 this.sendAndWait(75, this.nTimeOut);
                 this.readKopfdaten();
-                Thread.Sleep(KDSpracheSlovenian);
+                Thread.Sleep(20);
             }
             catch (Exception ex)
             {
@@ -780,7 +770,7 @@ namespace Fennetro
                     this.cbTastenton.Checked = this.getKDTastenton();
                 }
 
-                Thread.Sleep(KDSpracheSlovenian);
+                Thread.Sleep(20);
                 this.mitschneidenBefehl("Lesen sonstiger Geraetedaten");
                 // 82 appears to open the "other device data" group; each optional value is
                 // requested after it with its own command.
@@ -800,7 +790,7 @@ namespace Fennetro
                 {
                     this.bKalibrierintervallLesen = false;
                 }
-                Thread.Sleep(KDSpracheChinese);
+                Thread.Sleep(50);
                 this.mitschneidenBefehl("Lesen sonstiger Geraetedaten");
                 this.sendAndWait(82, 100);
                 this.mitschneidenBefehl("Kalibrierkonzentration lesen");
@@ -819,7 +809,7 @@ namespace Fennetro
                 {
                     this.bKalibrierkonzentrationLesen = false;
                 }
-                Thread.Sleep(KDSpracheChinese);
+                Thread.Sleep(50);
                 this.mitschneidenBefehl("Lesen sonstiger Geraetedaten");
                 this.mitschneidenBefehl("Display Result lesen");
                 // Hidden first; shown only if the device supports command 114, so older firmware
@@ -848,11 +838,11 @@ namespace Fennetro
                         }
                     }
                 }
-                Thread.Sleep(KDSpracheChinese);
+                Thread.Sleep(50);
                 this.mitschneidenBefehl("Lesen sonstiger Geraetedaten");
                 this.mitschneidenBefehl("Flag DataDownloadConstraint lesen");
                 this.cbDataDownloadConstraint.Visible = false;
-                if (this.sendAndWait((byte)GTypESP, 100))
+                if (this.sendAndWait(40, 100))
                 {
                     if (this.bKommunikationOK)
                     {
@@ -861,7 +851,7 @@ namespace Fennetro
                         this.cbDataDownloadConstraint.Visible = true;
                     }
                 }
-                Thread.Sleep(KDSpracheChinese);
+                Thread.Sleep(50);
                 this.mitschneidenBefehl("Lesen sonstiger Geraetedaten");
                 this.mitschneidenBefehl("Wert Derate Factor lesen");
                 this.dfDerateFactor.Visible = false;
@@ -878,7 +868,7 @@ namespace Fennetro
                         this.lbDerateFactor.Visible = true;
                     }
                 }
-                Thread.Sleep(KDSpracheChinese);
+                Thread.Sleep(50);
                 // Checked only here, so all optional reads above run even after a lost link. The
                 // guarded reads simply do nothing then.
                 if (!this.bKommunikationOK)
@@ -904,46 +894,46 @@ namespace Fennetro
         private string getKDTyp()
         {
             this.geraetetyp = this.read1Byte() ;
-            string text = "";
-            int num = this.geraetetyp;
-            if (num <= GTypUK)
+            string sName = "";
+            int nTyp = this.geraetetyp;
+            if (nTyp <= GTypUK)
             {
-                switch (num)
+                switch (nTyp)
                 {
-                    case 8:
-                        text = "FenneTro 6020";
+                    case GTyp6020:
+                        sName = "FenneTro 6020";
                         break;
                     case 9:
                         break;
-                    case 10:
-                        text = "AlcoMed 6040";
+                    case GTyp6040:
+                        sName = "AlcoMed 6040";
                         break;
                     default:
-                        if (num != 24)
+                        if (nTyp != GTypUK)
                         {
                             break;
                         }
-                        text = "FenneTro UK";
+                        sName = "FenneTro UK";
                         break;
                 }
             }
             else
             {
-                switch (num)
+                switch (nTyp)
                 {
-                    case 40:
-                        text = "FenneTro ESP";
+                    case GTypESP:
+                        sName = "FenneTro ESP";
                         break;
                     default:
-                        if (num != 56)
+                        if (nTyp != GTypWoto)
                         {
                             break;
                         }
-                        text = "Woto";
+                        sName = "Woto";
                         break;
                 }
             }
-            return text;
+            return sName;
         }
         /// <summary>
         /// Woto devices send a 4-byte number shown with 8 digits. All other types send one letter
@@ -951,27 +941,27 @@ namespace Fennetro
         /// </summary>
         private string getKDNummer()
         {
-            string str;
-            string text;
+            string sBuchstabe;
+            string sNummer;
             if (this.geraetetyp == GTypWoto)
             {
-                text = this.read4Bytes().ToString();
-                while (text.Length < 8)
+                sNummer = this.read4Bytes().ToString();
+                while (sNummer.Length < 8)
                 {
-                    text = text.Insert(0, "0");
+                    sNummer = sNummer.Insert(0, "0");
                 }
             }
             else
             {
-                str = (char)this.read1Byte() + " ";
-                text = this.read3Bytes().ToString();
-                while (text.Length < 6)
+                sBuchstabe = (char)this.read1Byte() + " ";
+                sNummer = this.read3Bytes().ToString();
+                while (sNummer.Length < 6)
                 {
-                    text = text.Insert(0, "0");
+                    sNummer = sNummer.Insert(0, "0");
                 }
-                text = text.Insert(0, str);
+                sNummer = sNummer.Insert(0, sBuchstabe);
             }
-            return text;
+            return sNummer;
         }
         private DateTime getKDNexKal()
         {
@@ -1024,15 +1014,15 @@ namespace Fennetro
         /// </summary>
         private string getKDSoftwareversion()
         {
-            int num = this.read1Byte();
-            int num2 = this.read1Byte();
-            int num3 = this.read1Byte();
-            string text = num.ToString() + ".";
-            text += num2.ToString();
-            text += num3.ToString();
-            text = text + " " + this.getUebersetzung("sVom");
-            text += this.readDateTimeBytes().ToShortDateString();
-            this.nSoftwareversion = num * 100 + num2 * 10 + num3;
+            int nVersion1 = this.read1Byte();
+            int nVersion2 = this.read1Byte();
+            int nVersion3 = this.read1Byte();
+            string sVersion = nVersion1.ToString() + ".";
+            sVersion += nVersion2.ToString();
+            sVersion += nVersion3.ToString();
+            sVersion = sVersion + " " + this.getUebersetzung("sVom");
+            sVersion += this.readDateTimeBytes().ToShortDateString();
+            this.nSoftwareversion = nVersion1 * 100 + nVersion2 * 10 + nVersion3;
             if ((this.nSoftwareversion >= 660 && this.nSoftwareversion < 670) || this.nSoftwareversion == 760)
             {
                 this.pbSetNextKalDate.Visible = true;
@@ -1041,7 +1031,7 @@ namespace Fennetro
             {
                 this.pbSetNextKalDate.Visible = false;
             }
-            return text;
+            return sVersion;
         }
         private int getKDAnzNull()
         {
@@ -1056,82 +1046,82 @@ namespace Fennetro
             string result = "";
             switch (this.read1Byte())
             {
-                case 0:
+                case KDSpracheDeutsch:
                     result = "Deutsch";
                     break;
-                case 1:
+                case KDSpracheEnglish:
                     result = "English";
                     break;
-                case 2:
+                case KDSpracheFrench:
                     result = "French";
                     break;
-                case 3:
+                case KDSpracheSpanish:
                     result = "Spanish";
                     break;
-                case 4:
+                case KDSpracheDutch:
                     result = "Dutch";
                     break;
-                case 5:
+                case KDSprachePortuguese:
                     result = "Portuguese";
                     break;
-                case 6:
+                case KDSpracheRussian:
                     result = "Russian";
                     break;
-                case 7:
+                case KDSprachePolish:
                     result = "Polish";
                     break;
-                case 8:
+                case KDSpracheItalian:
                     result = "Italian";
                     break;
-                case 9:
+                case KDSpracheTurkish:
                     result = "Turkish";
                     break;
-                case 10:
+                case KDSpracheLithuanian:
                     result = "Lithuanian";
                     break;
-                case 11:
+                case KDSpracheFinnish:
                     result = "Finnish";
                     break;
-                case 12:
+                case KDSpracheSwedish:
                     result = "Swedish";
                     break;
-                case 13:
+                case KDSpracheLatvia:
                     result = "Latvia";
                     break;
-                case 14:
+                case KDSpracheBulgarian:
                     result = "Bulgarian";
                     break;
-                case 15:
+                case KDSpracheGreek:
                     result = "Greek";
                     break;
-                case 16:
+                case KDSpracheEstonien:
                     result = "Estonien";
                     break;
-                case 17:
+                case KDSpracheBosnian:
                     result = "Bosnian";
                     break;
-                case 18:
+                case KDSpracheCzech:
                     result = "Czech";
                     break;
-                case 19:
+                case KDSpracheSlovak:
                     result = "Slovak";
                     break;
-                case 20:
+                case KDSpracheSlovenian:
                     result = "Slovenian";
                     break;
-                case 21:
+                case KDSpracheSerbisch:
                     result = "srpski";
                     break;
-                case 22:
+                case KDSpracheVietnam:
                     result = "VIET NAM";
                     break;
-                case 50:
+                case KDSpracheChinese:
                     result = "Chinese";
                     break;
-                case 51:
+                case KDSpracheArabian:
                     result = "Arabian";
                     break;
-                case 52:
+                case KDSprachePersian:
                     result = "Persian";
                     break;
                 default:
@@ -1152,18 +1142,18 @@ namespace Fennetro
         /// </summary>
         private string getKDEinheit()
         {
-            string text = "";
+            string result = "";
             int index = this.read1Byte();
             try
             {
-                text = (string)this.Einheiten[index];
+                result = (string)this.Einheiten[index];
             }
             catch
             {
-                text = this.getUebersetzung("unbekannteEinheit");
+                result = this.getUebersetzung("unbekannteEinheit");
                 this.dfEinheit.BackColor = Color.Red;
             }
-            return text;
+            return result;
         }
         private bool getKDSommerzeit()
         {
@@ -1175,12 +1165,12 @@ namespace Fennetro
         /// </summary>
         private string getKDSensorNr()
         {
-            string str = (char)this.read1Byte() + " ";
-            string text = this.read3Bytes().ToString();
-            text = "000000" + text.Trim();
-            text = text.Substring(text.Length - 6);
-            text = text.Insert(0, str);
-            return text;
+            string sBuchstabe = (char)this.read1Byte() + " ";
+            string sNummer = this.read3Bytes().ToString();
+            sNummer = "000000" + sNummer.Trim();
+            sNummer = sNummer.Substring(sNummer.Length - 6);
+            sNummer = sNummer.Insert(0, sBuchstabe);
+            return sNummer;
         }
         private int getKDEinblasvolumen()
         {
@@ -1193,15 +1183,15 @@ namespace Fennetro
         private string getKDBetriebsstunden()
         {
             string result;
-            int num = this.read1Byte();
-            int num2 = this.read1Byte();
-            if (num2 < 10)
+            int nStunden = this.read1Byte();
+            int nMinuten = this.read1Byte();
+            if (nMinuten < 10)
             {
-                result = num.ToString() + ":0" + num2.ToString();
+                result = nStunden.ToString() + ":0" + nMinuten.ToString();
             }
             else
             {
-                result = num.ToString() + ":" + num2.ToString();
+                result = nStunden.ToString() + ":" + nMinuten.ToString();
             }
             return result;
         }
@@ -1223,8 +1213,8 @@ namespace Fennetro
         }
         private bool getKDTastenton()
         {
-            bool flag = this.read1Byte() == 1;
-            if (flag)
+            bool bTastenton = this.read1Byte() == 1;
+            if (bTastenton)
             {
                 this.dfZumstellung.Text = this.getUebersetzung("TastentonEIN");
             }
@@ -1232,19 +1222,19 @@ namespace Fennetro
             {
                 this.dfZumstellung.Text = this.getUebersetzung("TastentonAUS");
             }
-            return flag;
+            return bTastenton;
         }
         /// <summary>
-        /// Accepts 1..GTypUK; values outside that range give an empty text, so the combo box shows
+        /// Accepts 1..24; values outside that range give an empty text, so the combo box shows
         /// nothing.
         /// </summary>
         private string getKalIntervall()
         {
-            int num = this.read1Byte();
+            int nIntervall = this.read1Byte();
             string result = "";
-            if (num >= 1 && num <= GTypUK)
+            if (nIntervall >= 1 && nIntervall <= 24)
             {
-                result = num.ToString();
+                result = nIntervall.ToString();
             }
             return result;
         }
@@ -1254,11 +1244,11 @@ namespace Fennetro
         /// </summary>
         private string getKalKonz()
         {
-            double num = (double)this.read1Byte();
+            double konzentration = this.read1Byte();
             string result = "";
-            if (num >= 5.0 && num <= 15.0)
+            if (konzentration >= 5.0 && konzentration <= 15.0)
             {
-                result = this.datenumrechnen(num / 10.0) + " " + this.sEinheit;
+                result = this.datenumrechnen(konzentration / 10.0) + " " + this.sEinheit;
             }
             return result;
         }
@@ -1278,27 +1268,27 @@ namespace Fennetro
                 if (this.sendAndWait(103, this.nTimeOut))
                 {
                     this.setKDNummer(this.dfEdGeraeteNummer.Text);
-                    Thread.Sleep(KDSpracheChinese);
+                    Thread.Sleep(50);
                     this.mitschneidenBefehl("Sensornummer setzen");
                     if (this.sendAndWait(115, this.nTimeOut))
                     {
                         this.setKDSensorNr(this.dfSensorNummer.Text);
-                        Thread.Sleep(KDSpracheChinese);
+                        Thread.Sleep(50);
                         this.mitschneidenBefehl("Probenahme LOT setzen");
                         if (this.sendAndWait(65, this.nTimeOut))
                         {
                             this.setKDProbenahme(this.dfEdProbenahme.Text);
-                            Thread.Sleep(KDSpracheChinese);
+                            Thread.Sleep(50);
                             this.mitschneidenBefehl("PBC-LOT setzen");
                             if (this.sendAndWait(66, this.nTimeOut))
                             {
                                 this.setKDPCBLOT(this.dfEdPCBLOT.Text);
-                                Thread.Sleep(KDSpracheChinese);
+                                Thread.Sleep(50);
                                 this.mitschneidenBefehl("Einblasvolumen einstellen");
                                 if (this.sendAndWait(86, this.nTimeOut))
                                 {
                                     this.setKDEinblasvolumen(this.dfEdEinblas.Text);
-                                    Thread.Sleep(KDSpracheChinese);
+                                    Thread.Sleep(50);
                                     this.getKopfdaten();
                                 }
                             }
