@@ -292,7 +292,7 @@ namespace Fennetro
 
 	  		bPing = false;
 	  		mitschneidenBefehl("Pruefen ob Geraet Debugmodus unterstuetzt");
-            if(sendAndWait(153, 1000))
+            if(sendAndWait(KommandoDebug, 1000))
             {
             	Cursor = Cursors.WaitCursor;
 				mitschneidenBefehl("Speicherabfrage (Kopfdaten)");
@@ -318,7 +318,7 @@ namespace Fennetro
 				bool bSchreibvorgang = true;
 				
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheCzech, speicherBytes[178], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 18, speicherBytes[178], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 0, speicherBytes[183], repeat);
 				if(bSchreibvorgang)
@@ -328,23 +328,23 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 29, speicherBytes[188], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheFinnish, speicherBytes[189], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 11, speicherBytes[189], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheSwedish, speicherBytes[190], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 12, speicherBytes[190], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheBosnian, speicherBytes[191], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 17, speicherBytes[191], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheSlovak, speicherBytes[197], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 19, speicherBytes[197], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheSlovenian, speicherBytes[198], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 20, speicherBytes[198], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheSerbisch, speicherBytes[199], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 21, speicherBytes[199], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheVietnam, speicherBytes[200], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 22, speicherBytes[200], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheGriechisch, speicherBytes[201], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 23, speicherBytes[201], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, GTypUK, speicherBytes[202], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 24, speicherBytes[202], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 25, speicherBytes[203], repeat);
 				if(bSchreibvorgang)
@@ -366,7 +366,7 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 34, speicherBytes[212], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheGreek, speicherBytes[213], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 15, speicherBytes[213], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 16, speicherBytes[214], repeat);
 				if(bSchreibvorgang)
@@ -378,15 +378,15 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 10, speicherBytes[218], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheFinnish, speicherBytes[219], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 11, speicherBytes[219], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheSwedish, speicherBytes[220], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 12, speicherBytes[220], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheLatvia, speicherBytes[221], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 13, speicherBytes[221], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheBulgarian, speicherBytes[222], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 14, speicherBytes[222], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheGreek, speicherBytes[223], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 15, speicherBytes[223], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 0, speicherBytes[224], repeat);
 				if(bSchreibvorgang)
@@ -408,13 +408,13 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 9, speicherBytes[233], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheBosnian, speicherBytes[234], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 17, speicherBytes[234], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheCzech, speicherBytes[235], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 18, speicherBytes[235], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheSlovak, speicherBytes[236], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 19, speicherBytes[236], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheSlovenian, speicherBytes[237], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 20, speicherBytes[237], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 5, speicherBytes[239], repeat);
 				if(bSchreibvorgang)
@@ -428,9 +428,9 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 254, 4, speicherBytes[244], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheLatvia, speicherBytes[245], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 13, speicherBytes[245], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 254, KDSpracheBulgarian, speicherBytes[246], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 254, 14, speicherBytes[246], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 25, speicherBytes[247], repeat);
 				if(bSchreibvorgang)
@@ -438,13 +438,13 @@ namespace Fennetro
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 27, speicherBytes[249], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheSerbisch, speicherBytes[252], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 21, speicherBytes[252], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheVietnam, speicherBytes[253], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 22, speicherBytes[253], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, KDSpracheGriechisch, speicherBytes[254], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 23, speicherBytes[254], repeat);
 				if(bSchreibvorgang)
-					bSchreibvorgang = speicherWrite(bereich, 255, GTypUK, speicherBytes[255], repeat);
+					bSchreibvorgang = speicherWrite(bereich, 255, 24, speicherBytes[255], repeat);
 				if(bSchreibvorgang)
 					bSchreibvorgang = speicherWrite(bereich, 255, 16, 85, repeat);
 				if(bSchreibvorgang)
@@ -469,7 +469,7 @@ namespace Fennetro
 		{
 			Cursor = Cursors.WaitCursor;
 			kopfdatenkopieren();
-			setOutput(KDSpracheLatvia, 0);
+			setOutput(13, 0);
 			Cursor = Cursors.Default;
 		}
 		
@@ -579,7 +579,7 @@ namespace Fennetro
 			{
 				mitschneidenBefehl("Funktionstest Checksumme Erstellen");
 				send1Byte("6");			//Funktion 6: Checksumme erstellen
-				setOutput(KDSpracheBulgarian, read1Byte(10000));
+				setOutput(14, read1Byte(10000));
 				bPing = true;
 			}
 		}
@@ -668,7 +668,7 @@ namespace Fennetro
 			{
 				mitschneidenBefehl("Funktionstest Flash_Erase");
 				send1Byte("8");
-				setOutput(KDSpracheGreek, read1Byte());
+				setOutput(15, read1Byte());
 				bPing = true;
 			}
 		}
@@ -706,7 +706,7 @@ namespace Fennetro
 					send1Byte((byte) 10);
 					send1Byte((byte) nPage);
 					send1Byte((byte) nPosition);
-					setOutput(KDSpracheBosnian, read1Byte());
+					setOutput(17, read1Byte());
 					bPing = true;
 				}
 			}
@@ -719,8 +719,8 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest Check CRC Head-Data EEPROM");
-				send1Byte((byte) KDSpracheFinnish);
-				setOutput(KDSpracheCzech, read1Byte(10000));
+				send1Byte(11);
+				setOutput(18, read1Byte(10000));
 				bPing = true;
 			}
 		}
@@ -729,8 +729,8 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest Check CRC Head-Data Flash");
-				send1Byte((byte) KDSpracheSwedish);
-				setOutput(KDSpracheSlovak, read1Byte());
+				send1Byte(12);
+				setOutput(19, read1Byte());
 				bPing = true;
 			}
 		}
@@ -743,8 +743,8 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest Copy Head-Data EEPROM Flash");
-				send1Byte((byte) KDSpracheLatvia);
-				setOutput(KDSpracheSlovenian, read1Byte(10000));
+				send1Byte(13);
+				setOutput(20, read1Byte(10000));
 				bPing = true;
 			}
 		}
@@ -753,8 +753,8 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest Copy Head-Data Flash EEPROM");
-				send1Byte((byte) KDSpracheBulgarian);
-				setOutput(KDSpracheSerbisch, read1Byte(10000));
+				send1Byte(14);
+				setOutput(21, read1Byte(10000));
 				bPing = true;
 			}
 		}
@@ -763,7 +763,7 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest Sync Head-Data");
-				sendAndWait(KDSpracheGreek, 1000);
+				sendAndWait(15, 1000);
 				setOutput(9, read1Byte(10000));
 				bPing = true;
 			}
@@ -782,7 +782,7 @@ namespace Fennetro
 		void pbReadMessdatensatz_Click(object sender, System.EventArgs e)
 	  	{
 			  	int nMessdatensatz = get_int_from_text("Position", dfPosWrite.Text);
-				byte[] speicherBytes = new byte[GTypESP];
+				byte[] speicherBytes = new byte[40];
 			  	
 				if(nMessdatensatz > -1)
 				{
@@ -827,7 +827,7 @@ namespace Fennetro
 	  		if(GerätDebugModus())
 	  		{
 				mitschneidenBefehl("MessDatensatz in den Controller schreiben");
-				send1Byte((byte) KDSpracheCzech);
+				send1Byte(18);
 				send1Byte((byte) ((nMessdatensatz >> 8) & 255));
 				send1Byte((byte) (nMessdatensatz & 255));
 				for(int i = 1; i <= Datensatzlänge; i ++)
@@ -922,7 +922,7 @@ namespace Fennetro
 			clearOutput();
 			bPing = false;
 			mitschneidenBefehl("Pruefen ob Geraet Debugmodus unterstuetzt");
-	 		if(sendAndWait(153, 1000))
+	 		if(sendAndWait(KommandoDebug, 1000))
 	      	{
 		      	bRueckgabewert = true;
 	      	}
@@ -943,12 +943,12 @@ namespace Fennetro
 				mitschneidenBefehl("ErrorLog Kopfdatensatz aus dem Controller holen");
 				send1Byte((byte) 20);
 				send1Byte(nErrorLogEintrag);
-				int nFehlercode = (int) read1Byte();
-				if(nFehlercode < GTypUK)
+				int nFehlercode = read1Byte();
+				if(nFehlercode < 24)
 				{
-					int nMinute = (int) read1Byte();
-					int nTag = (int) read1Byte();
-					int nMonat = (int) read1Byte();
+					int nMinute = read1Byte();
+					int nTag = read1Byte();
+					int nMonat = read1Byte();
 					int nJahr = read1Byte() + 2000;
 					DateTime insertTime = DateTime.MinValue;
 					if(nMonat >= 1 && nMonat <= 12)
@@ -989,8 +989,8 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("Funktionstest CreateErrorLog");
-				sendAndWait(KDSpracheSlovak, 1000);
-				setOutput(KDSpracheVietnam, 0);
+				sendAndWait(19, 1000);
+				setOutput(22, 0);
 				bPing = true;
 			}
 		}

@@ -375,40 +375,40 @@ namespace Fennetro
 			try {			
 				setStatus("statusSprache", "", "");
 				// Any name not listed below falls back to 1, the same code as English.
-				int nSprache = 1;
+				int nSprache = KDSpracheEnglish;
 				switch (sSprache) {
 					case "Deutsch":
-						nSprache = 0;
+						nSprache = KDSpracheDeutsch;
 						break;
 					case "English":
-						nSprache = 1;
+						nSprache = KDSpracheEnglish;
 						break;
 					case "French":
-						nSprache = 2;
+						nSprache = KDSpracheFrench;
 						break;
 					case "Spanish":
-						nSprache = 3;
+						nSprache = KDSpracheSpanish;
 						break;
 					case "Dutch":
-						nSprache = 4;
+						nSprache = KDSpracheDutch;
 						break;
 					case "Portuguese":
-						nSprache = 5;
+						nSprache = KDSprachePortuguese;
 						break;
 					case "Russian":
-						nSprache = 6;
+						nSprache = KDSpracheRussian;
 						break;
 					case "Polish":
-						nSprache = 7;
+						nSprache = KDSprachePolish;
 						break;
 					case "Italian":
-						nSprache = 8;
+						nSprache = KDSpracheItalian;
 						break;
 					case "Turkish":
-						nSprache = 9;
+						nSprache = KDSpracheTurkish;
 						break;
 					case "Lithuanian":
-						nSprache = 10;
+						nSprache = KDSpracheLithuanian;
 						break;
 					case "Finnish":
 						nSprache = KDSpracheFinnish;
@@ -426,7 +426,7 @@ namespace Fennetro
 						nSprache = KDSpracheGreek;
 						break;
 					case "Estonien":
-						nSprache = 16;
+						nSprache = KDSpracheEstonien;
 						break;
 					case "Bosnian":
 						nSprache = KDSpracheBosnian;
@@ -478,7 +478,7 @@ namespace Fennetro
 		// DataDownloadConstraint setzen
 		void setDataDownloadConstraint() {
 			mitschneidenBefehl("DataDownloadConstraint setzen");
-			sendAndWait(GTypESP, nTimeOut);
+			sendAndWait(40, nTimeOut);
 			int nAnAus = 0;
 			if (cbDataDownloadConstraint.Checked) nAnAus = 1;
 			sendAndWait((byte)nAnAus, nTimeOut);
@@ -495,7 +495,7 @@ namespace Fennetro
 			catch{};
 			// An unparsable entry leaves nDF at 0, which then faces the same range check. Anything
 			// outside the range is replaced by 100 before it is cast to a byte.
-			if (nDF < KDSpracheChinese || nDF > 150) nDF = 100;
+			if (nDF < 50 || nDF > 150) nDF = 100;
 			sendAndWait((byte)nDF, nTimeOut);
 
 		}
@@ -511,28 +511,28 @@ namespace Fennetro
 			// and pinging stays off until the whole sequence is done.
 			tabWerkseinstellungen.Refresh();
 			setKDEinheit();							// Einheit
-			Thread.Sleep(KDSpracheChinese);
+			Thread.Sleep(50);
 			setKDSprache();							// Sprache
-			Thread.Sleep(KDSpracheChinese);
+			Thread.Sleep(50);
 			setKDTastenton();						// Tastenton
-			Thread.Sleep(KDSpracheChinese);
+			Thread.Sleep(50);
 			// Only settings whose controls are visible are sent, so hidden options keep the
 			// device's current value.
 			if (cbKalKonzentration.Visible)	{
 				setKalKonzentration();			// Kalibrier-Konzentration
-				Thread.Sleep(KDSpracheChinese);
+				Thread.Sleep(50);
 			}
 			if (cbKalIntervall.Visible)	{
 				setKalIntervall();				// Kalibrier-Intervall
-				Thread.Sleep(KDSpracheChinese);
+				Thread.Sleep(50);
 			}
 			if (cbDataDownloadConstraint.Visible)	{
 				setDataDownloadConstraint();				// DataDownloadConstraint
-				Thread.Sleep(KDSpracheChinese);
+				Thread.Sleep(50);
 			}
 			if (dfDerateFactor.Visible)	{
 				setDerateFactor();				// DerateFactor
-				Thread.Sleep(KDSpracheChinese);
+				Thread.Sleep(50);
 			}
 			// The clock is set last, just before the header data is read back, so the displayed
 			// values reflect every change above.
@@ -580,13 +580,13 @@ namespace Fennetro
 				// With no selection the first concentration, raw value 5, is sent.
 				if (nKKAuswahl == -1) nKKAuswahl = 0;
 				double[] kalkonzentrationNeu = (double[]) cbKalKonzentration.Tag;
-				double d = kalkonzentrationNeu[nKKAuswahl];
+				double dKalKonzentration = kalkonzentrationNeu[nKKAuswahl];
 				// dann schicken
 				setStatus("SendeKalKonzentration", "", "");
 				mitschneidenBefehl("Kalibrierkonzentration einstellen");
 				if (sendAndWait(78, nTimeOut))	{
 					// The raw tenths value is sent, not the converted display text.
-					send1Byte(d.ToString());
+					send1Byte(dKalKonzentration.ToString());
 				}
 			}
 			catch (System.Exception x) {
@@ -774,7 +774,7 @@ namespace Fennetro
 			tabGeraetedaten.Refresh();
 			changeDisplayResult();
 			// Pause before the header is reread so it shows the new display setting.
-			System.Threading.Thread.Sleep(KDSpracheChinese);
+			System.Threading.Thread.Sleep(50);
 			getKopfdaten();
 			tabEinstellungenSetzen();
 		}
