@@ -417,11 +417,11 @@ namespace Fennetro
             {
                 // The scaled value is rounded to nine decimals before Floor or Ceiling, so binary
                 // representation error (0.29 scaling to just under 29) does not shift it a step.
-                dummy = Math.Floor(Math.Round(wert * Math.Pow(10.0, (double)nachkommastellen), 9)) / Math.Pow(10.0, (double)nachkommastellen);
+                dummy = Math.Floor(Math.Round(wert * Math.Pow(10.0, nachkommastellen), 9)) / Math.Pow(10.0, nachkommastellen);
             }
             else if (ROUNDING == "3")
             {
-                dummy = Math.Ceiling(Math.Round(wert * Math.Pow(10.0, (double)nachkommastellen), 9)) / Math.Pow(10.0, (double)nachkommastellen);
+                dummy = Math.Ceiling(Math.Round(wert * Math.Pow(10.0, nachkommastellen), 9)) / Math.Pow(10.0, nachkommastellen);
             }
             else
             {
@@ -836,7 +836,7 @@ namespace Fennetro
                 // Both paths are quoted so spaces in the temp or working folder do not split the
                 // arguments.
                 pinfo_printer.Arguments  = "  \"" + sDateiDatenquelle + "\" \"" + s_Dateidruckliste + "\"";
-                Process p = Start_Programm_Extern(pinfo_printer);
+                Start_Programm_Extern(pinfo_printer);
             }
             catch (Exception ex)
             {
@@ -869,7 +869,7 @@ namespace Fennetro
                         pinfo_printer = new ProcessStartInfo(Path.Combine(workingpath, "Fennetro_Report_Editor.exe"));
                         pinfo_printer.WindowStyle = ProcessWindowStyle.Maximized;
                         pinfo_printer.Arguments = " ";
-                        Process p = Start_Programm_Extern(pinfo_printer);
+                        Start_Programm_Extern(pinfo_printer);
                     }
                     catch (Exception ex)
                     {

@@ -278,35 +278,35 @@ namespace Fennetro
                 {
                     // The cast to int requires the value to be stored as a DWORD. Any other kind
                     // throws, and the catch below then ends reading all remaining settings.
-                    LANGUAGE = (int)rk.GetValue("LANGUAGE", 1);
+                    LANGUAGE = (int)rk.GetValue("LANGUAGE", SpracheDeutsch);
                 }
                 else
                 {
                     // On the first start the language follows the default input language. Codes
                     // not in the list fall back to 2.
                     string lngCode = InputLanguage.DefaultInputLanguage.Culture.TwoLetterISOLanguageName.ToString();
-                    LANGUAGE = 2;
+                    LANGUAGE = SpracheEnglisch;
                     switch (lngCode)
                     {
-                        case "de": LANGUAGE = 1;
+                        case "de": LANGUAGE = SpracheDeutsch;
                             break;
-                        case "en": LANGUAGE = 2;
+                        case "en": LANGUAGE = SpracheEnglisch;
                             break;
-                        case "cs": LANGUAGE = 3;
+                        case "cs": LANGUAGE = SpracheTschechisch;
                             break;
-                        case "pt": LANGUAGE = 4;
+                        case "pt": LANGUAGE = SprachePortugisisch;
                             break;
-                        case "sk": LANGUAGE = 5;
+                        case "sk": LANGUAGE = SpracheSlowakisch;
                             break;
-                        case "es": LANGUAGE = 6;
+                        case "es": LANGUAGE = SpracheSpanisch;
                             break;
-                        case "fr": LANGUAGE = 7;
+                        case "fr": LANGUAGE = SpracheFranzoesisch;
                             break;
-                        case "sr": LANGUAGE = 8;
+                        case "sr": LANGUAGE = SpracheSerbisch;
                             break;
-                        case "ba": LANGUAGE = 9;
+                        case "ba": LANGUAGE = SpracheBosnisch;
                             break;
-                        case "pl": LANGUAGE = 10;
+                        case "pl": LANGUAGE = SprachePolnisch;
                             break;
                     }
                     writeRegistryDWord("LANGUAGE", LANGUAGE);
@@ -640,11 +640,11 @@ namespace Fennetro
             {
                 // Only languages 1 and 2 have their own help file. All other languages open the
                 // general one.
-                if (LANGUAGE == 1)
+                if (LANGUAGE == SpracheDeutsch)
                 {
                     Process.Start(Path.Combine(workingpath, @"help\Service6020de.chm"));
                 }
-                else if (LANGUAGE == 2)
+                else if (LANGUAGE == SpracheEnglisch)
                 {
                     Process.Start(Path.Combine(workingpath, @"help\Service6020en.chm"));
                 }
