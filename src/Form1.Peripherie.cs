@@ -576,7 +576,6 @@ namespace Fennetro
         {
             try
             {
-                int anzZeilen = 0;
                 int zeilenNr = -1;
                 int dataFrameOffset;
                 int curRowInd = -1;
@@ -592,7 +591,7 @@ namespace Fennetro
                     {
                         dataFrameOffset = read1Byte();
 
-                        if (dataFrameOffset == KDSpracheGriechisch)       // Dataframe: [DS_IN] = [Modus] [PassFail] [Day] [Month] [Year] [Hour] [Min] [Result * 2] [LSB] [MSB] [Reason] [Age] [Gender] [Ethnicity] [Officer] [Location]
+                        if (dataFrameOffset == 0x17)       // Dataframe: [DS_IN] = [Modus] [PassFail] [Day] [Month] [Year] [Hour] [Min] [Result * 2] [LSB] [MSB] [Reason] [Age] [Gender] [Ethnicity] [Officer] [Location]
                         // erweiterte Werte, siehe Scriptanforderungen vom 15.03.2012
                         {
                             // The grid starts with five base columns. Region columns are only
@@ -981,7 +980,6 @@ namespace Fennetro
 
         private string getDatenDatum()
         {
-            DateTime datum = new DateTime();
             string dates = "error";
             
             if (bKommunikationOK)
@@ -998,8 +996,7 @@ namespace Fennetro
                     // returned as well.
                     if ((year != 254) && (month != 254) && (day != 254))
                     {
-                        datum = new DateTime(year + 2000, month, day, 0, 0, 0);
-                        dates = datum.ToShortDateString();
+                        dates = new DateTime(year + 2000, month, day, 0, 0, 0).ToShortDateString();
                     }
                 }
                 catch(Exception ex)

@@ -518,9 +518,7 @@ namespace Fennetro
                     cbEditEinheit.Items.Add(einheit);
                 }
 
-                // The named constants here hold 11 to 23, so the list holds the months 1 to 24 in
-                // order.
-                int[] kalintervall = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, KDSpracheFinnish, KDSpracheSwedish, KDSpracheLatvia, KDSpracheBulgarian, KDSpracheGreek, KDSpracheEstonien, KDSpracheBosnian, KDSpracheCzech, KDSpracheSlovak, KDSpracheSlovenian, KDSpracheSerbisch, KDSpracheVietnam, KDSpracheGriechisch, 24 };
+                int[] kalintervall = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24 };
                 cbKalIntervall.Items.Clear();
                 foreach (int monat in kalintervall)
                 {
@@ -587,11 +585,11 @@ namespace Fennetro
                     try
                     {
                         DataGridView dv = (DataGridView)cParent;
-                        foreach (DataGridViewTextBoxColumn o in dv.Columns)
+                        foreach (DataGridViewTextBoxColumn spalte in dv.Columns)
                         {
-                            if (Sprachbezeichner.Contains(o.Name))
+                            if (Sprachbezeichner.Contains(spalte.Name))
                             {
-                                o.HeaderText = getUebersetzung(o.Name);
+                                spalte.HeaderText = getUebersetzung(spalte.Name);
                             }
                         }
                     }
@@ -629,7 +627,7 @@ namespace Fennetro
                 if (Sprachbezeichner.Contains(wort))
                 {
                     // LANGUAGE 9 always takes the second column, index 1, of the stored value.
-                    if (LANGUAGE == 9)
+                    if (LANGUAGE == SpracheBosnisch)
                         wortfinal = Sprachbezeichner[wort].ToString().Split(new char[] { ';' })[1];
                     else
                     {
