@@ -339,15 +339,15 @@ namespace Fennetro
         /// </summary>
         private int read2Bytes()
         {
-            int num = this.read1Byte();
-            num += this.read1Byte() * 256;
-            return num;
+            int nWert = this.read1Byte();
+            nWert += this.read1Byte() * 256;
+            return nWert;
         }
         private int read3Bytes()
         {
-            int num = this.read2Bytes();
-            num += this.read1Byte() * 256 * 256;
-            return num;
+            int nWert = this.read2Bytes();
+            nWert += this.read1Byte() * 256 * 256;
+            return nWert;
         }
         /// <summary>
         /// The top byte is multiplied by 16777216 in int arithmetic, so values of 128 or more in
@@ -355,9 +355,9 @@ namespace Fennetro
         /// </summary>
         private int read4Bytes()
         {
-            int num = this.read3Bytes();
-            num += this.read1Byte() * 256 * 256 * 256;
-            return num;
+            int nWert = this.read3Bytes();
+            nWert += this.read1Byte() * 256 * 256 * 256;
+            return nWert;
         }
         /// <summary>
         /// Format is day, month, then year as an offset from 2000. Example: 15, 3, 24 gives
