@@ -10,22 +10,6 @@ namespace Fennetro
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		
-		#region Konstantendefinition
-		
-		
-
-
-		
-		#endregion
-		#region Komponentendeklaration
-		
-		
-		#endregion
-		#region Variablendeklaration
-		
-		
-		
-		#endregion
 		#region Eventhandler
 
 		void pbSpeicherabfrage_Click(System.Object sender, System.EventArgs e)
@@ -52,11 +36,11 @@ namespace Fennetro
 					Cursor = Cursors.WaitCursor;
                     string sSpeicherort = "";
 					mitschneidenBefehl("Speicherabfrage");
-					send1Byte((byte) 1);
+					send1Byte(1);
 					if(rbControllerMemory.Checked == true)
 					{
 						mitschneidenBefehl("Typ Controllerflash");
-						send1Byte((byte) 1);
+						send1Byte(1);
                         sSpeicherort = sSpeicherort + "Controllerflash ";
                         mitschneidenBefehl("Page " + dfPage.Text);
                         byte byteL = (byte)(nPage % 256);
@@ -68,18 +52,18 @@ namespace Fennetro
 					else
 					{
                         mitschneidenBefehl("Typ EEPROM");
-                        send1Byte((byte) 0);
+                        send1Byte(0);
                         sSpeicherort = sSpeicherort + "EEPROM ";
 						if(rbEEPROMlow.Checked == true)
 						{
 							mitschneidenBefehl("Bereich low");
-							send1Byte((byte) 0);
+							send1Byte(0);
 							sSpeicherort = sSpeicherort + "LOW MEMORY ";
 						}
 						else
 						{
 							mitschneidenBefehl("Bereich high");
-							send1Byte((byte) 1);
+							send1Byte(1);
 							sSpeicherort = sSpeicherort + "HIGH MEMORY ";
 						}
 						mitschneidenBefehl("Page " + dfPage.Text);
@@ -280,7 +264,7 @@ namespace Fennetro
 				send1Byte(data);
 				mitschneidenBefehl("Repeat " + repeat);
 				send1Byte(repeat);
-				if(read1Byte(100 * Convert.ToInt32(repeat + 1) + 1000) == 1) // Rückgabe 1 = Schreibvorgang erfolgreich
+				if(read1Byte(100 * (repeat + 1) + 1000) == 1) // Rückgabe 1 = Schreibvorgang erfolgreich
 					bAck = true;
 				bPing = true;
 			}
@@ -296,13 +280,13 @@ namespace Fennetro
             {
             	Cursor = Cursors.WaitCursor;
 				mitschneidenBefehl("Speicherabfrage (Kopfdaten)");
-				send1Byte((byte) 1);
+				send1Byte(1);
 				mitschneidenBefehl("Typ EEPROM");
-				send1Byte((byte) 0);
+				send1Byte(0);
 				mitschneidenBefehl("Bereich high");
-				send1Byte((byte) 1);
+				send1Byte(1);
 				mitschneidenBefehl("Page 255");
-				send1Byte((byte) 255);
+				send1Byte(255);
 				byte[] speicherBytes = new byte[256];
 				for(int i = 0; i < 256; i++)
 				{
@@ -597,15 +581,15 @@ namespace Fennetro
 					mitschneidenBefehl("Speichertyp");
 					if(rbEEPROMlowSpManipul.Checked == true)
 					{
-						send1Byte((byte)0);
+						send1Byte(0);
 					}
 					if(rbEEPROMhighSpManipul.Checked == true)
 					{
-						send1Byte((byte)1);
+						send1Byte(1);
 					}
 					if(rbControllerMemorySpManipulation.Checked == true)
 					{
-						send1Byte((byte)2);
+						send1Byte(2);
 					}
 					mitschneidenBefehl("Page");
 					send1Byte((byte) nPage);
@@ -683,7 +667,7 @@ namespace Fennetro
 				if(GerätDebugModus())
 				{
 					mitschneidenBefehl("Funktionstest Flash_Write");
-					send1Byte((byte) 9);
+					send1Byte(9);
 					send1Byte((byte) nPage);
 					send1Byte((byte) nPosition);
 					send1Byte((byte)(nData >> 8));
@@ -703,7 +687,7 @@ namespace Fennetro
 				if(GerätDebugModus())
 				{
 					mitschneidenBefehl("Funktionstest Flash_Read");
-					send1Byte((byte) 10);
+					send1Byte(10);
 					send1Byte((byte) nPage);
 					send1Byte((byte) nPosition);
 					setOutput(17, read1Byte());
@@ -790,7 +774,7 @@ namespace Fennetro
 			  		{
 						
 			  			mitschneidenBefehl("MessDatensatz aus dem Controller holen");
-						send1Byte((byte) 17);
+						send1Byte(17);
 						send1Byte((byte) ((nMessdatensatz >> 8) & 255));
 						send1Byte((byte) (nMessdatensatz & 255));
 						int nMaxBytes = 9;
@@ -941,7 +925,7 @@ namespace Fennetro
 			if(GerätDebugModus())
 			{
 				mitschneidenBefehl("ErrorLog Kopfdatensatz aus dem Controller holen");
-				send1Byte((byte) 20);
+				send1Byte(20);
 				send1Byte(nErrorLogEintrag);
 				int nFehlercode = read1Byte();
 				if(nFehlercode < 24)
@@ -1009,7 +993,7 @@ namespace Fennetro
 			mitschneidenBefehl("Funktionstest TestSerialEchoError");
 			sendAndWait(75, 1000);											//Test Serial Timeout
 			System.Threading.Thread.Sleep(100);
-			send1Byte((byte) 0);
+			send1Byte(0);
 		}
 		
 		#endregion
